@@ -1,0 +1,328 @@
+#pragma warning disable 1591
+
+namespace SYSTEMRS
+{
+	public partial class ResumeForm2 : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// 判断文本框字符的长度
+		/// </summary>
+		/// <param name="sender">文本框()</param>
+		/// <param name="e"></param>
+		private void textBoxLenLimit(object sender, System.EventArgs e)
+		{
+			string str;
+				System.Windows.Forms.TextBox txt=(System.Windows.Forms.TextBox)sender;
+				string txtName=txt.Name;//获取控件的名称
+				switch(txtName)
+				{
+					case "LXJX":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,87,8);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SYGZQK":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,86,20);
+
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ11":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,20,9);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ12":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,47,9);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ13":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,26,9);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ21":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,20,10);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ22":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,47,10);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ23":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,26,10);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ31":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,20,8);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ32":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,47,8);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SSDBZ33":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,26,8);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "QTZYCG1":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,19,55);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "QTZYCG2":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,48,55);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "QTZYCG3":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,25,55);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "HJQK1":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "HJQK2":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,68,3);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "HJQK3":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "HJQK4":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "HJQK5":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "SXZZ":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,75,17);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "JXKY":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,75,18);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "BZ":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,86,2);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "FY1":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,97,54);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "FY2":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,97,54);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+					case "FY3":
+						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,97,54);
+						if(str!="")
+							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+						break;
+				}
+
+		}
+		/// <summary>
+		/// 检测数据的合法性
+		/// </summary>
+		/// <returns>验证成功返回true不成功返回为false</returns>
+		private bool validData()
+		{
+			bool temp=false;
+			if(this.Major.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》专业不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.Major.Focus();
+			}
+			else if(this.FullName.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》姓名不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.FullName.Focus();
+			}
+			else if(this.Gender.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》性别不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.Gender.Focus();
+			}
+			else if(this.BirthDate.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》出生年月不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.BirthDate.Focus();
+			}
+			else if(this.WorkStartDate.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》参加工作时间不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.WorkStartDate.Focus();
+			}
+			else if(this.CollegeTeachingYears.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》大学教龄不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.CollegeTeachingYears.Focus();
+			}
+			else if(this.GraduationSchool.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》第一学历毕业学校不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.GraduationSchool.Focus();
+			}
+			else if(this.BYZY1.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》第一学历毕业专业不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.BYZY1.Focus();
+			}
+			else if(this.GraduationDate.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》第一学历毕业时间不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.GraduationDate.Focus();
+			}
+			else if(this.GraduationDuration.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》第一学历毕业学制不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.GraduationDuration.Focus();
+			}
+			else if(this.Education1.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》第一学历毕业学历不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.Education1.Focus();
+			}
+			else if(this.GraduationCategory11.Text.Length<=0)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》第一学历教育类别不能为空！","系统提示");
+				tabControl1.SelectedIndex=0;
+				this.GraduationCategory11.Focus();
+			}
+			else 
+			{
+				temp=true;
+
+				//将学历从前到后移一个
+				if(this.emptyStr(this.Expense2.Text))
+				{
+					this.Expense2.Text=this.Expense3.Text;
+					this.Expense3.Text="";
+				}
+				//如果学历为1空则将二到一
+				if(this.emptyStr(this.Expense1.Text))
+				{
+					this.Expense1.Text=this.Expense2.Text;
+					this.Expense2.Text="";
+				}
+			}
+
+			return temp;
+		}
+		
+		private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if(tabControl1.SelectedIndex!=tabControl1.TabCount-1)
+				btngo_Click(null,null);
+		}
+
+
+		private void pictureBox3_Click(object sender, System.EventArgs e)
+		{
+			if(this.validData())//验证成功调用插入或者更新方法
+			{
+				if(this.saveData())
+				{
+					System.Windows.Forms.MessageBox.Show(this,"数据已经成功保存","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
+				}
+				else
+				{
+					System.Windows.Forms.MessageBox.Show(this,"保存失败,请核对数据","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
+				}
+			}
+		}
+
+		private void tabPage1_Click(object sender, System.EventArgs e)
+		{
+		
+		}
+		/// <summary>
+		/// 为所有文本框添加字符长度监视事件
+		/// </summary>
+		private void limitText()
+		{
+			for(int i=0;i<this.tabControl1.TabCount;i++)
+			{
+				foreach(System.Windows.Forms.Control cl in this.tabControl1.Controls[i].Controls)
+				{
+				if(cl is System.Windows.Forms.TextBox)
+				{
+					System.Windows.Forms.TextBox tempTxt=(System.Windows.Forms.TextBox)cl;
+					cl.LostFocus +=new System.EventHandler(limitTextEvent);					
+				}
+				}
+			}
+		}
+		/// <summary>
+		/// 文本框字符长度监视事件,当文本框内的字符长度不符合要求的时候给出提示
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void limitTextEvent(object sender,System.EventArgs e)
+		{
+			System.Windows.Forms.TextBox sdr=(System.Windows.Forms.TextBox)sender;
+			if(sdr.MaxLength<System.Text.Encoding.Default.GetByteCount(sdr.Text))
+			{
+				System.Windows.Forms.MessageBox.Show(this,"本栏目最多只能输入"+sdr.MaxLength.ToString()+"字符!(注:1个汉字占2个字符)","系统信息",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				sdr.Focus();
+			}
+			sdr.Text=sdr.Text.Replace("'","''");
+		}
+
+		private void ZZGK2_Leave(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.TextBox sdr=(System.Windows.Forms.TextBox)sender;
+			if(!System.Text.RegularExpressions.Regex.Match(sdr.Text,"^[0-9]+(\\.[0-9]{1})?$").Success)
+			{
+				System.Windows.Forms.MessageBox.Show(this,"本栏目只能输入带1位小数的数字","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				sdr.Focus();
+			}
+		}
+
+		private void WYCJ_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			 System.Windows.Forms.TextBox txt=(System.Windows.Forms.TextBox)sender;
+
+			if(this.ForeignLanguageScore.Text.Trim()!=""&&this.ExemptionReason.Text.Trim()!="")
+			{
+				System.Windows.Forms.MessageBox.Show(this,"外语成绩与免试原因两项只能填一项","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				txt.Focus();
+			}
+		}
+}
+}

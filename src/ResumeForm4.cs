@@ -1,0 +1,228 @@
+namespace SYSTEMRS
+{
+    using System;
+    using System.ComponentModel;
+    using System.CodeDom.Compiler;
+    using System.Data.SqlClient;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+
+    public partial class ResumeForm4 : Form
+    {
+        private Button button1;
+        private Button button3;
+        private const int SC_CLOSE = 0xf060;
+        private const int MF_ENABLED = 0;
+        private const int MF_GRAYED = 1;
+        private const int MF_DISABLED = 2;
+        private FolderBrowserDialog folderBrowserDialog1;
+        private IContainer components = null;
+        private Panel panel1;
+        private TabControl tabControl1;
+        private TabPage tabPage1;
+        private TextBox WYKSYZ2;
+        private ComboBox WYCJ2;
+        private ComboBox XRZYJSZW2;
+        private TextBox PRSJ2;
+        private TextBox ZGQRSJ2;
+        private Label endyear;
+        private Label pwid;
+        private TextBox PRSJ;
+        private TextBox ZGQRSJ;
+        private TextBox MSYY;
+        private TextBox KSSJ;
+        private TextBox WYCJ;
+        private ComboBox WYKSYZ;
+        private TextBox GZL4;
+        private TextBox GZL2;
+        private TextBox GZL3;
+        private TextBox GZL5;
+        private TextBox XN3;
+        private TextBox XN4;
+        private TextBox XN5;
+        private TextBox XN2;
+        private TextBox GZL1;
+        private TextBox XN1;
+        private TextBox LXJX;
+        private ComboBox BYJYLB21;
+        private ComboBox BYJYLB22;
+        private ComboBox BYJYLB12;
+        private ComboBox BYJYLB11;
+        private ComboBox BYXW2;
+        private ComboBox BYXW1;
+        private ComboBox BYXL2;
+        private ComboBox BYXL1;
+        private ComboBox BYXZ2;
+        private ComboBox BYXZ1;
+        private TextBox BYSJ2;
+        private TextBox BYSJ1;
+        private TextBox BYZY2;
+        private TextBox BYZY1;
+        private TextBox BYXX2;
+        private TextBox BYXX1;
+        private CheckBox SBHRZZG24;
+        private CheckBox SBHRZZG25;
+        private CheckBox SBHRZZG26;
+        private CheckBox SBHRZZG22;
+        private CheckBox SBHRZZG23;
+        private CheckBox SBHRZZG21;
+        private ComboBox SBHRZZG1;
+        private ComboBox XRZYJSZW_name;
+        private TextBox ZY;
+        private ComboBox XK_name;
+        private ComboBox XX_name;
+        private TextBox SZBM;
+        private TextBox XRDZZW;
+        private TextBox JSZGZH;
+        private TextBox DXJL;
+        private TextBox CJGZSJ;
+        private TextBox CSNY;
+        private ComboBox XB;
+        private TextBox XM;
+        private TabPage tabPage2;
+        private TextBox SSDBZ23;
+        private TextBox SSDBZ33;
+        private TextBox SSDBZ13;
+        private TextBox SSDBZ21;
+        private TextBox SSDBZ31;
+        private TextBox SSDBZ22;
+        private TextBox SSDBZ32;
+        private TextBox SSDBZ12;
+        private TextBox SSDBZ11;
+        private TextBox KYCG2;
+        private TextBox KYCG3;
+        private TextBox KYCG5;
+        private TextBox ZZGK4;
+        private TextBox KYCG4;
+        private TextBox LWGK2;
+        private TextBox LWGK6;
+        private TextBox LWGK7;
+        private TextBox LWGK3;
+        private TextBox ZZGK3;
+        private TextBox ZZGK1;
+        private TextBox ZZGK2;
+        private TextBox LWGK4;
+        private TextBox LWGK1;
+        private TextBox KYCG1;
+        private TextBox LWGK5;
+        private TabPage tabPage3;
+        private TextBox QTZYCG3;
+        private TextBox QTZYCG2;
+        private TextBox QTZYCG1;
+        private TabPage tabPage4;
+        private TextBox QMRQ2;
+        private TextBox QMRQ3;
+        private TextBox QMRQ1;
+        private TextBox QM;
+        private TextBox JXGZQK2;
+        private TextBox HJQK5;
+        private TextBox HJQK2;
+        private TextBox HJQK3;
+        private TextBox HJQK4;
+        private TextBox HJQK1;
+        private TextBox KYGZQK24;
+        private TextBox KYGZQK64;
+        private TextBox KYGZQK44;
+        private TextBox KYGZQK54;
+        private TextBox KYGZQK34;
+        private TextBox KYGZQK63;
+        private TextBox KYGZQK53;
+        private TextBox KYGZQK23;
+        private TextBox KYGZQK33;
+        private TextBox KYGZQK43;
+        private TextBox KYGZQK52;
+        private TextBox KYGZQK62;
+        private TextBox KYGZQK32;
+        private TextBox KYGZQK22;
+        private TextBox KYGZQK42;
+        private TextBox KYGZQK21;
+        private TextBox KYGZQK31;
+        private TextBox KYGZQK41;
+        private TextBox KYGZQK51;
+        private TextBox KYGZQK61;
+        private TextBox KYGZQK26;
+        private TextBox KYGZQK36;
+        private TextBox KYGZQK46;
+        private TextBox KYGZQK56;
+        private TextBox KYGZQK66;
+        private TextBox KYGZQK65;
+        private TextBox KYGZQK25;
+        private TextBox KYGZQK35;
+        private TextBox KYGZQK45;
+        private TextBox KYGZQK55;
+        private TextBox HJQK12;
+        private TextBox HJQK13;
+        private TextBox HJQK14;
+        private TextBox HJQK11;
+        private TextBox KYGZQK14;
+        private TextBox KYGZQK12;
+        private TextBox KYGZQK15;
+        private TextBox KYGZQK16;
+        private TextBox KYGZQK13;
+        private TextBox KYGZQK11;
+        private TabPage tabPage5;
+        private TextBox FY3;
+        private TextBox FY2;
+        private TextBox FY1;
+        private Label lbl;
+        private TextBox BZ;
+        private TextBox XXPS4;
+        private TextBox XXPS3;
+        private TextBox XXPS2;
+        private TextBox XXPS1;
+        private TextBox ZHYJ6;
+        private TextBox ZHYJ5;
+        private TextBox ZHYJ4;
+        private TextBox ZHYJ3;
+        private CheckBox ZHYJ12;
+        private CheckBox ZHYJ21;
+        private CheckBox ZHYJ22;
+        private CheckBox ZHYJ11;
+        private TextBox NZKH21;
+        private TextBox NZKH23;
+        private TextBox NZKH22;
+        private TextBox NZKH12;
+        private TextBox NZKH13;
+        private TextBox NZKH14;
+        private TextBox NZKH15;
+        private TextBox NZKH25;
+        private TextBox NZKH24;
+        private TextBox NZKH11;
+        private TextBox JXKY;
+        private TextBox SXZZ;
+        private PictureBox pictureBox3;
+        private PictureBox pictureBox7;
+        private PictureBox pictureBox10;
+        private PictureBox btngo;
+        private PictureBox btnfy3;
+        private PictureBox btnfy2;
+        private PictureBox btnfy1;
+        private PictureBox pictureBox1;
+        private PictureBox pictureBox2;
+        private ToolTip toolTip1;
+        private DBCommon DBC = new DBCommon();
+        private PageCommon PC = new PageCommon();
+        public string sbhrzzgstr = "";
+
+        [DllImport("user32.dll", EntryPoint="GetSystemMenu")]
+        private static extern IntPtr GetSystemMenu(IntPtr hWnd, int bRevert);
+        [DllImport("User32.dll", EntryPoint="EnableMenuItem")]
+        public static extern bool EnableMenuItem(IntPtr hMenu, int uIDEnableItem, int uEnable);
+
+        public ResumeForm4(string pwid, string endyear)
+        {
+            this.InitializeComponent();
+            this.pwid.Text = pwid;
+            this.endyear.Text = endyear;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
