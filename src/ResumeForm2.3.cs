@@ -13,10 +13,49 @@ namespace SYSTEMRS
 			return value.Replace("'","''");
 		}
 
+		private bool emptyStr(string str)
+		{
+			return this.PageCommon.emptyStr(str);
+		}
+
+		//数字栏,空时存为null
+		private string GetInt(string str)
+		{
+			if(this.emptyStr(str))
+				return "@NULL@";
+			return str;
+		}
+
+		//外语成绩,空时存为null
+		private string GetInt2(string str)
+		{
+			if(this.emptyStr(str))
+				return "@NULL@";
+			return Convert.ToDouble(str).ToString();
+		}
+
+		//申报类型:选中各项的Tag
+		private string GetSBHRZZG2()
+		{
+			return this.PageCommon.checkedTags(SocialOrgCheck21,SocialOrgCheck22,SocialOrgCheck23,SocialOrgCheck24,SocialOrgCheck25,SocialOrgCheck26);
+		}
+
+		//综合意见一:是1,否0
+		private string GetZHYJ1()
+		{
+			return this.PageCommon.checkedTags(ComprehensiveCheck11,ComprehensiveCheck12);
+		}
+
+		//综合意见二:是1,否0
+		private string GetZHYJ2()
+		{
+			return this.PageCommon.checkedTags(ComprehensiveCheck21,ComprehensiveCheck22);
+		}
+
 		//保存数据
 		private bool saveData()
 		{
-			OleDbConnection Conn=new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+Application.StartupPath+"\\Data\\base2.mdb;");
+			OleDbConnection Conn=new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+(endyear.Text.Length==4?Application.StartupPath+"\\Data\\base2.mdb":endyear.Text)+";");
 			Conn.Open();
 			OleDbTransaction trans=null;
 			OleDbCommand selectCommand = new OleDbCommand("select count(*) from rstb" ,Conn);

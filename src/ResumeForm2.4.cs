@@ -256,8 +256,15 @@ namespace SYSTEMRS
 		{
 			if(this.validData())//验证成功调用插入或者更新方法
 			{
+				bool declare=this.endyear.Text.Length==4;//申报,否则修改申报文件
+				if(System.Windows.Forms.MessageBox.Show(this,declare?"您确认要申报当前的录入数据吗？":"您确认要修改当前的录入数据吗？","系统信息",System.Windows.Forms.MessageBoxButtons.YesNo)!=System.Windows.Forms.DialogResult.Yes)
+					return;
+				if(declare&&this.folderBrowserDialog1.ShowDialog()!=System.Windows.Forms.DialogResult.OK)
+					return;
 				if(this.saveData())
 				{
+					if(declare)
+						System.IO.File.Copy(System.Windows.Forms.Application.StartupPath+"\\Data\\base2.mdb",this.folderBrowserDialog1.SelectedPath+"\\"+this.FullName.Text.Trim()+"-"+this.PageCommon.GetRandom()+".mdb");
 					System.Windows.Forms.MessageBox.Show(this,"数据已经成功保存","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
 				}
 				else
@@ -323,6 +330,239 @@ namespace SYSTEMRS
 				System.Windows.Forms.MessageBox.Show(this,"外语成绩与免试原因两项只能填一项","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 				txt.Focus();
 			}
+		}
+
+		private void Rstb2_Load(object sender, System.EventArgs e)
+		{
+			this.DbCommon.fillLists(this);
+			//不可选的学科和申报资格取第一项
+			this.XK_name.SelectedIndex=0;
+			this.SocialOrgType.SelectedIndex=0;
+			if(this.endyear.Text.Length!=4)//修改:读入申报文件中的数据
+				this.PageCommon.fillForm(this,new DBCommon(this.endyear.Text).gettable("select * from rstb").Rows[0]);
+			this.limitText();
+		}
+
+		private void Rstb1_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			this.PageCommon.confirmExit(this,e);
+		}
+
+		private void btnexit_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		//上一页
+		private void pictureBox1_Click(object sender, System.EventArgs e)
+		{
+			this.PageCommon.movePage(this.tabControl1,-1);
+		}
+
+		//下一页
+		private void btnnext1_Click(object sender, System.EventArgs e)
+		{
+			this.PageCommon.movePage(this.tabControl1,1);
+		}
+
+		private void btnfy1_Click(object sender, System.EventArgs e)
+		{
+			this.PageCommon.showFY(this,1);
+		}
+
+		private void btnfy2_Click(object sender, System.EventArgs e)
+		{
+			this.PageCommon.showFY(this,2);
+		}
+
+		private void btnfy3_Click(object sender, System.EventArgs e)
+		{
+			this.PageCommon.showFY(this,3);
+		}
+
+		private void btngo_Click(object sender, System.EventArgs e)
+		{
+			this.PageCommon.hideFY(this);
+		}
+
+		private void BYJYLB11_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			this.DbCommon.fillbyjylb(this.GraduationCategory11,this.GraduationCategory12);
+		}
+
+		private void BYJYLB21_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			this.DbCommon.fillbyjylb(this.GraduationCategory21,this.GraduationCategory22);
+		}
+
+		//年月:只能输入数字和"."
+		private void CSNY_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			this.PageCommon.keyPress(e,".");
+		}
+
+		private void CSNY_TextChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.removeChars((System.Windows.Forms.TextBox)sender,"[^0-9.]");
+		}
+
+		private void CSNY_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkDate(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		private void CJGZSJ_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkDate(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		private void ZGQRSJ_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkDate(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		private void PRSJ_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkDate(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		private void BYSJ1_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkDate(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		private void BYSJ2_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkDate(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		private void KSSJ_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkDate(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		//起止年月:只能输入数字、"."和"-"
+		private void KYGZQK11_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			this.PageCommon.keyPress(e,".-");
+		}
+
+		private void KYGZQK11_TextChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.removeChars((System.Windows.Forms.TextBox)sender,"[^0-9.-]");
+		}
+
+		private void KYGZQK11_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkPeriod(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		//只能输入数字
+		private void GZL1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			this.PageCommon.keyPress(e,"");
+		}
+
+		private void DXJL_TextChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.removeChars((System.Windows.Forms.TextBox)sender,"[^0-9]");
+		}
+
+		private void onlyNum(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkNum(this,(System.Windows.Forms.TextBox)sender);
+		}
+
+		//带1位小数的数字
+		private void ZZGK2_TextChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.removeChars((System.Windows.Forms.TextBox)sender,"[^0-9.]");
+		}
+
+		private void ZZGK2_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.oneDecimal((System.Windows.Forms.TextBox)sender);
+		}
+
+		//姓名、签名不含空格
+		private void XM_TextChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.removeChars((System.Windows.Forms.TextBox)sender,"\\s");
+		}
+
+		private void QM_TextChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.removeChars((System.Windows.Forms.TextBox)sender,"\\s");
+		}
+
+		private void ZHYJ3_TextChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.removeChars((System.Windows.Forms.TextBox)sender,"\\s");
+		}
+
+		//签名日期与综合意见日期的年、月、日相同
+		private void QMRQ1_TextChanged(object sender, System.EventArgs e)
+		{
+			this.SignDate1.Text=this.ComprehensiveOpinion4.Text=((System.Windows.Forms.TextBox)sender).Text;
+		}
+
+		private void QMRQ2_TextChanged(object sender, System.EventArgs e)
+		{
+			this.SignDate2.Text=this.ComprehensiveOpinion5.Text=((System.Windows.Forms.TextBox)sender).Text;
+		}
+
+		private void QMRQ3_TextChanged(object sender, System.EventArgs e)
+		{
+			this.SignDate3.Text=this.ComprehensiveOpinion6.Text=((System.Windows.Forms.TextBox)sender).Text;
+		}
+
+		//年
+		private void QMRQ1_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkRange(this,(System.Windows.Forms.TextBox)sender,1900,2100);
+		}
+
+		//月
+		private void ZHYJ5_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkRange(this,(System.Windows.Forms.TextBox)sender,1,12);
+		}
+
+		//日
+		private void ZHYJ6_Validated(object sender, System.EventArgs e)
+		{
+			this.PageCommon.checkRange(this,(System.Windows.Forms.TextBox)sender,1,31);
+		}
+
+		//是、否只能选一项
+		private void ZHYJ11_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(this.ComprehensiveCheck11.Checked)
+				this.ComprehensiveCheck12.Checked=false;
+		}
+
+		private void ZHYJ12_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(this.ComprehensiveCheck12.Checked)
+				this.ComprehensiveCheck11.Checked=false;
+		}
+
+		private void ZHYJ21_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(this.ComprehensiveCheck21.Checked)
+				this.ComprehensiveCheck22.Checked=false;
+		}
+
+		private void ZHYJ22_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(this.ComprehensiveCheck22.Checked)
+				this.ComprehensiveCheck21.Checked=false;
+		}
+
+		private void SBHRZZG21_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.PageCommon.sbhrzzgChanged((System.Windows.Forms.CheckBox)sender,SocialOrgCheck21,SocialOrgCheck22,SocialOrgCheck23,SocialOrgCheck24,SocialOrgCheck25,SocialOrgCheck26);
+			this.SocialOrgText=this.GetSBHRZZG2();
 		}
 }
 }
