@@ -105,6 +105,34 @@ namespace SYSTEMRS
 		}
 
 		/// <summary>
+		/// 带1位小数的数字
+		/// </summary>
+		public void checkOneDecimal(Form owner,TextBox txt)
+		{
+			if(!Regex.Match(txt.Text,"^[0-9]+(\\.[0-9]{1})?$").Success)
+				warn(owner,txt,"本栏目只能输入带1位小数的数字");
+		}
+
+		/// <summary>
+		/// 外语成绩与免试原因两项只能填一项
+		/// </summary>
+		public void checkScoreOrReason(Form owner,TextBox txt,TextBox score,TextBox reason)
+		{
+			if(score.Text.Trim()!=""&&reason.Text.Trim()!="")
+				warn(owner,txt,"外语成绩与免试原因两项只能填一项");
+		}
+
+		/// <summary>
+		/// 打印长度:放不下时提示将被截断的内容
+		/// </summary>
+		public void lenLimit(Form owner,TextBox txt,int lineLen,int lineCount)
+		{
+			string str=overFlow(txt,lineLen,lineCount);
+			if(str!="")
+				MessageBox.Show(owner,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+		}
+
+		/// <summary>
 		/// 只能是数字
 		/// </summary>
 		public void checkNum(Form owner,TextBox txt)
@@ -181,6 +209,16 @@ namespace SYSTEMRS
 				form.Controls.Find("FY"+i,true)[0].Visible=i==n;
 			form.Controls.Find("lbl",true)[0].Text=form.Controls.Find("FY"+n,true)[0].AccessibleDescription;
 			form.Controls.Find("btngo",true)[0].Visible=true;
+		}
+
+		/// <summary>
+		/// 离开最后一页时隐藏附页
+		/// </summary>
+		public void pageChanged(Form form)
+		{
+			TabControl tab=(TabControl)form.Controls.Find("tabControl1",true)[0];
+			if(tab.SelectedIndex!=tab.TabCount-1)
+				hideFY(form);
 		}
 
 		/// <summary>

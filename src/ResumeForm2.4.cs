@@ -247,8 +247,7 @@ namespace SYSTEMRS
 		
 		private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(tabControl1.SelectedIndex!=tabControl1.TabCount-1)
-				btngo_Click(null,null);
+			this.PageCommon.pageChanged(this);
 		}
 
 
@@ -313,23 +312,12 @@ namespace SYSTEMRS
 
 		private void ZZGK2_Leave(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.TextBox sdr=(System.Windows.Forms.TextBox)sender;
-			if(!System.Text.RegularExpressions.Regex.Match(sdr.Text,"^[0-9]+(\\.[0-9]{1})?$").Success)
-			{
-				System.Windows.Forms.MessageBox.Show(this,"本栏目只能输入带1位小数的数字","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
-				sdr.Focus();
-			}
+			this.PageCommon.checkOneDecimal(this,(System.Windows.Forms.TextBox)sender);
 		}
 
 		private void WYCJ_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			 System.Windows.Forms.TextBox txt=(System.Windows.Forms.TextBox)sender;
-
-			if(this.ForeignLanguageScore.Text.Trim()!=""&&this.ExemptionReason.Text.Trim()!="")
-			{
-				System.Windows.Forms.MessageBox.Show(this,"外语成绩与免试原因两项只能填一项","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
-				txt.Focus();
-			}
+			this.PageCommon.checkScoreOrReason(this,(System.Windows.Forms.TextBox)sender,this.ForeignLanguageScore,this.ExemptionReason);
 		}
 
 		private void Rstb2_Load(object sender, System.EventArgs e)
