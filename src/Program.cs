@@ -13,6 +13,9 @@ namespace SYSTEMRS
 		{
 			switch(args[0])
 			{
+				case "1":
+					Application.Run(new ResumeForm(args[1],args[2]));
+					break;
 				case "2":
 					Application.Run(new ResumeForm2(args[1],args[2]));
 					break;

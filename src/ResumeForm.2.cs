@@ -356,7 +356,7 @@ namespace SYSTEMRS
 			this.SocialInsuranceBox23.Name = "SBHRZZG23";
 			this.SocialInsuranceBox23.Size = new System.Drawing.Size(48, 16);
 			this.SocialInsuranceBox23.TabIndex = 20;
-			this.SocialInsuranceBox23.Tag = "66";
+			this.SocialInsuranceBox23.Tag = "33";
 			this.SocialInsuranceBox23.Text = "越级";
 			this.SocialInsuranceBox23.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
@@ -367,7 +367,7 @@ namespace SYSTEMRS
 			this.SocialInsuranceBox25.Name = "SBHRZZG25";
 			this.SocialInsuranceBox25.Size = new System.Drawing.Size(48, 16);
 			this.SocialInsuranceBox25.TabIndex = 21;
-			this.SocialInsuranceBox25.Tag = "66";
+			this.SocialInsuranceBox25.Tag = "55";
 			this.SocialInsuranceBox25.Text = "转评";
 			this.SocialInsuranceBox25.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
@@ -378,7 +378,7 @@ namespace SYSTEMRS
 			this.SocialInsuranceBox24.Name = "SBHRZZG24";
 			this.SocialInsuranceBox24.Size = new System.Drawing.Size(48, 16);
 			this.SocialInsuranceBox24.TabIndex = 23;
-			this.SocialInsuranceBox24.Tag = "66";
+			this.SocialInsuranceBox24.Tag = "44";
 			this.SocialInsuranceBox24.Text = "选优";
 			this.SocialInsuranceBox24.Visible = false;
 			this.SocialInsuranceBox24.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);

@@ -6,7 +6,7 @@ namespace SYSTEMRS
 	public partial class ResumeForm : System.Windows.Forms.Form
 	{
 		
-        private void button1_Click(object sender, System.EventArgs e)
+        private void pictureBox3_Click(object sender, System.EventArgs e)
         {
             if (Major.Text.Length <= 0)
             {
@@ -209,6 +209,48 @@ namespace SYSTEMRS
 		{
 			if (value == null) return "";
 			return value.Replace("'", "''");
+		}
+
+		private bool emptyStr(string str)
+		{
+			return pageHelper.emptyStr(str);
+		}
+
+		//数字栏,空时存0
+		private string GetInt(string str)
+		{
+			if (emptyStr(str)) return "0";
+			return str;
+		}
+
+		//外语成绩,空时存0
+		private string GetInt2(string str)
+		{
+			if (emptyStr(str)) return "0";
+			return Convert.ToDouble(str).ToString();
+		}
+
+		private string GetRandom()
+		{
+			return pageHelper.GetRandom();
+		}
+
+		//申报类型:选中各项的Tag
+		private string GetSBHRZZG2()
+		{
+			return pageHelper.checkedTags(SocialInsuranceBox21, SocialInsuranceBox22, SocialInsuranceBox23, SocialInsuranceBox24, SocialInsuranceBox25, SocialInsuranceBox26);
+		}
+
+		//综合意见一:是1,否0
+		private string GetZHYJ1()
+		{
+			return pageHelper.checkedTags(ComprehensiveOpinionCheck11, ComprehensiveOpinionCheck12);
+		}
+
+		//综合意见二:是1,否0
+		private string GetZHYJ2()
+		{
+			return pageHelper.checkedTags(ComprehensiveOpinionCheck21, ComprehensiveOpinionCheck22);
 		}
 	}
 }

@@ -14,34 +14,16 @@ namespace SYSTEMRS.Tests
 		}
 
 		/// <summary>The fields that the save requires, by control Name (ResumeForm4 has the same).</summary>
-		internal static void FillRequired(Form f)
-		{
-			f.Get<ComboBox>("XX_name").SelectedIndex = 1;
-			f.Box("ZY").Text = "物理";
-			f.Box("XM").Text = "张三";
-			f.Get<ComboBox>("XB").SelectedIndex = 0;
-			f.Box("CSNY").Text = "1970.05";
-			f.Box("CJGZSJ").Text = "1992.07";
-			f.Box("DXJL").Text = "30";
-			f.Box("BYXX1").Text = "示范大学";
-			f.Box("BYZY1").Text = "物理学";
-			f.Box("BYSJ1").Text = "1992.06";
-			f.Get<ComboBox>("BYXZ1").SelectedIndex = 3;
-			f.Get<ComboBox>("BYXL1").SelectedIndex = 1;
-			f.Get<ComboBox>("BYJYLB11").SelectedIndex = 1;
-			f.Get<ComboBox>("BYJYLB12").SelectedIndex = 0;
-		}
+		internal static readonly string[] Required = {
+			"XX_name", "师范学院", "ZY", "物理", "XM", "张三", "XB", "男", "CSNY", "1970.05", "CJGZSJ", "1992.07", "DXJL", "30",
+			"BYXX1", "示范大学", "BYZY1", "物理学", "BYSJ1", "1992.06", "BYXZ1", "四年制", "BYXL1", "本科", "BYJYLB11", "成人教育", "BYJYLB12", "函授" };
 
-		/// <summary>Declares with the required fields and 综合意见一 否; returns the file left in the folder.</summary>
-		internal static string Declare(Form f, string saved)
+		/// <summary>Declares with the required fields and 综合意见一 否.</summary>
+		private static string Declare(Form f)
 		{
-			FillRequired(f);
+			f.Fill(Required);
 			f.Get<CheckBox>("ZHYJ12").Checked = true;
-			string folder = Ui.NewFolder();
-			Ui.Answer(folder, "Yes", "OK", "OK");
-			f.Get<Button>("button1").PerformClick();
-			Assert.Equal(new[] { "您确认要申报当前的录入数据吗？", saved }, Ui.Messages);
-			return Directory.GetFiles(folder).Single();
+			return Ui.Declare(f, "数据已经成功保存");
 		}
 
 		[Fact]
@@ -49,7 +31,7 @@ namespace SYSTEMRS.Tests
 		{
 			Form f = Open("2026");
 			Assert.Equal(new object[] { "示范大学", "师范学院", "理工学院" }, f.Get<ComboBox>("XX_name").Items.Cast<object>());
-			string file = Declare(f, "数据已经成功保存");
+			string file = Declare(f);
 			Ui.Close(f);
 
 			Assert.Matches("张三-[0-9]{4}\\.mdb$", file);
@@ -69,7 +51,7 @@ namespace SYSTEMRS.Tests
 		public void ModifyShowsTheFileAndSavesTheChangeIntoIt()
 		{
 			Form f = Open("2026");
-			string file = Declare(f, "数据已经成功保存");
+			string file = Declare(f);
 			Ui.Close(f);
 
 			f = Open(file);
@@ -90,7 +72,7 @@ namespace SYSTEMRS.Tests
 		public void EmptyNameStopsTheSave()
 		{
 			Form f = Open("2026");
-			FillRequired(f);
+			f.Fill(Required);
 			f.Box("XM").Text = "";
 			f.Get<TabControl>("tabControl1").SelectedIndex = 2;
 			string folder = Ui.NewFolder();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -130,6 +131,23 @@ namespace SYSTEMRS.Tests
 			Answer(null, "Yes");
 			form.Close();
 			Application.DoEvents();
+		}
+
+		/// <summary>Types into text boxes and picks in lists, by control Name: name, value, name, value, ...</summary>
+		public static void Fill(this Form form, params string[] nameValues)
+		{
+			for (int i = 0; i < nameValues.Length; i += 2)
+				form.Get<Control>(nameValues[i]).Text = nameValues[i + 1];
+		}
+
+		/// <summary>Saves a new declaration into a new folder; returns the file left there.</summary>
+		public static string Declare(Form form, string saved)
+		{
+			string folder = NewFolder();
+			Answer(folder, "Yes", "OK", "OK");
+			form.Get<Button>("button1").PerformClick();
+			Assert.Equal(new[] { "您确认要申报当前的录入数据吗？", saved }, Messages);
+			return Directory.GetFiles(folder).Single();
 		}
 
 		/// <summary>The one rstb row of a declaration file.</summary>

@@ -24,3 +24,8 @@ insert into byjylb values('成人教育','函授');
 insert into byjylb values('成人教育','业余');
 insert into byjylb values('成人教育','脱产');
 insert into byjylb values('网络教育','远程教育');
+
+-- 申报何种资格(ResumeForm)
+create table sbhrzzg(sbhrzzg1);
+insert into sbhrzzg values('教授');
+insert into sbhrzzg values('副教授');
