@@ -19,6 +19,9 @@ namespace SYSTEMRS
 				case "2":
 					Application.Run(new ResumeForm2(args[1],args[2]));
 					break;
+				case "3":
+					Application.Run(new ResumeForm3(args[1],args[2]));
+					break;
 			}
 		}
 	}

@@ -10,7 +10,25 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
         return value==null?"":value.Replace("'","''");
     }
 
-    private void btnsave_Click(object sender, System.EventArgs e) {
+    private bool emptyStr(string str){
+        return PageHelper.emptyStr(str);
+    }
+
+    //数字栏,空时存0
+    private string GetInt(string str){
+        return emptyStr(str)?"0":str;
+    }
+
+    private string GetRandom(){
+        return PageHelper.GetRandom();
+    }
+
+    //申报类型:选中各项的Tag
+    private string GetSBHRZZG2(){
+        return PageHelper.checkedTags(PartyMemberCheck1,PartyMemberCheck2,PartyMemberCheck3,PartyMemberCheck4,PartyMemberCheck5,PartyMemberCheck6);
+    }
+
+    private void pictureBox3_Click(object sender, System.EventArgs e) {
         if(FullName.Text.Length<=0){
             MessageBox.Show(this,"注意：位置-》第一页-》姓名不能为空！","系统提示");
             tabControl1.SelectedIndex=0;
