@@ -233,6 +233,57 @@ namespace SYSTEMRS
 		}
 
 		/// <summary>
+		/// 保存:申报(endyear为年份)时确认、选择文件夹,数据写入Data\dataFile后复制为"文件夹\姓名-随机数.mdb";
+		/// 修改时确认后由saveData写入申报文件
+		/// </summary>
+		public void save(Form owner,string endyear,FolderBrowserDialog folder,string dataFile,string name,Func<bool> saveData)
+		{
+			bool declare=endyear.Length==4;
+			if(MessageBox.Show(owner,declare?"您确认要申报当前的录入数据吗？":"您确认要修改当前的录入数据吗？","系统信息",MessageBoxButtons.YesNo)!=DialogResult.Yes)
+				return;
+			if(declare&&folder.ShowDialog()!=DialogResult.OK)
+				return;
+			if(saveData())
+			{
+				if(declare)
+					System.IO.File.Copy(Application.StartupPath+"\\Data\\"+dataFile,folder.SelectedPath+"\\"+name+"-"+GetRandom()+".mdb");
+				MessageBox.Show(owner,"数据已经成功保存","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
+			}
+			else
+			{
+				MessageBox.Show(owner,"保存失败,请核对数据","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
+			}
+		}
+
+		/// <summary>
+		/// 为各页的所有文本框添加字符长度监视事件
+		/// </summary>
+		public void limitText(TabControl tab)
+		{
+			for(int i=0;i<tab.TabCount;i++)
+			{
+				foreach(Control cl in tab.Controls[i].Controls)
+				{
+					if(cl is TextBox)
+						cl.LostFocus+=new EventHandler(limitTextEvent);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 文本框字符长度监视事件,当文本框内的字符长度不符合要求的时候给出提示
+		/// </summary>
+		private void limitTextEvent(object sender,EventArgs e)
+		{
+			TextBox sdr=(TextBox)sender;
+			if(sdr.MaxLength<System.Text.Encoding.Default.GetByteCount(sdr.Text))
+			{
+				MessageBox.Show(sdr.FindForm(),"本栏目最多只能输入"+sdr.MaxLength.ToString()+"字符!(注:1个汉字占2个字符)","系统信息",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				sdr.Focus();
+			}
+		}
+
+		/// <summary>
 		/// 关闭窗口前确认
 		/// </summary>
 		public void confirmExit(Form owner,CancelEventArgs e)

@@ -254,62 +254,13 @@ namespace SYSTEMRS
 		private void pictureBox3_Click(object sender, System.EventArgs e)
 		{
 			if(this.validData())//验证成功调用插入或者更新方法
-			{
-				bool declare=this.endyear.Text.Length==4;//申报,否则修改申报文件
-				if(System.Windows.Forms.MessageBox.Show(this,declare?"您确认要申报当前的录入数据吗？":"您确认要修改当前的录入数据吗？","系统信息",System.Windows.Forms.MessageBoxButtons.YesNo)!=System.Windows.Forms.DialogResult.Yes)
-					return;
-				if(declare&&this.folderBrowserDialog1.ShowDialog()!=System.Windows.Forms.DialogResult.OK)
-					return;
-				if(this.saveData())
-				{
-					if(declare)
-						System.IO.File.Copy(System.Windows.Forms.Application.StartupPath+"\\Data\\base2.mdb",this.folderBrowserDialog1.SelectedPath+"\\"+this.FullName.Text.Trim()+"-"+this.PageCommon.GetRandom()+".mdb");
-					System.Windows.Forms.MessageBox.Show(this,"数据已经成功保存","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
-				}
-				else
-				{
-					System.Windows.Forms.MessageBox.Show(this,"保存失败,请核对数据","系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
-				}
-			}
+				this.PageCommon.save(this,this.endyear.Text,this.folderBrowserDialog1,"base2.mdb",this.FullName.Text.Trim(),this.saveData);
 		}
 
 		private void tabPage1_Click(object sender, System.EventArgs e)
 		{
 		
 		}
-		/// <summary>
-		/// 为所有文本框添加字符长度监视事件
-		/// </summary>
-		private void limitText()
-		{
-			for(int i=0;i<this.tabControl1.TabCount;i++)
-			{
-				foreach(System.Windows.Forms.Control cl in this.tabControl1.Controls[i].Controls)
-				{
-				if(cl is System.Windows.Forms.TextBox)
-				{
-					System.Windows.Forms.TextBox tempTxt=(System.Windows.Forms.TextBox)cl;
-					cl.LostFocus +=new System.EventHandler(limitTextEvent);					
-				}
-				}
-			}
-		}
-		/// <summary>
-		/// 文本框字符长度监视事件,当文本框内的字符长度不符合要求的时候给出提示
-		/// </summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void limitTextEvent(object sender,System.EventArgs e)
-		{
-			System.Windows.Forms.TextBox sdr=(System.Windows.Forms.TextBox)sender;
-			if(sdr.MaxLength<System.Text.Encoding.Default.GetByteCount(sdr.Text))
-			{
-				System.Windows.Forms.MessageBox.Show(this,"本栏目最多只能输入"+sdr.MaxLength.ToString()+"字符!(注:1个汉字占2个字符)","系统信息",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
-				sdr.Focus();
-			}
-			sdr.Text=sdr.Text.Replace("'","''");
-		}
-
 		private void ZZGK2_Leave(object sender, System.EventArgs e)
 		{
 			this.PageCommon.checkOneDecimal(this,(System.Windows.Forms.TextBox)sender);
@@ -328,7 +279,7 @@ namespace SYSTEMRS
 			this.SocialOrgType.SelectedIndex=0;
 			if(this.endyear.Text.Length!=4)//修改:读入申报文件中的数据
 				this.PageCommon.fillForm(this,new DBCommon(this.endyear.Text).gettable("select * from rstb").Rows[0]);
-			this.limitText();
+			this.PageCommon.limitText(this.tabControl1);
 		}
 
 		private void Rstb1_Closing(object sender, System.ComponentModel.CancelEventArgs e)

@@ -158,7 +158,9 @@ namespace SYSTEMRS.Tests
 			Assert.Equal(new[] {
 				"留学进修情况--文字太长,以下内容打印时将被截断:第9行",
 				"本栏目最多只能输入8字符!(注:1个汉字占2个字符)" }, Ui.Messages);
-			f.Box("XM").Text = "";
+			f.Box("XM").Text = "O'Neil";
+			f.Raise("XM", "LostFocus");
+			Assert.Equal("O'Neil", f.Box("XM").Text);
 			Ui.Close(f);
 		}
 
