@@ -22,6 +22,9 @@ namespace SYSTEMRS
 				case "3":
 					Application.Run(new ResumeForm3(args[1],args[2]));
 					break;
+				case "4":
+					Application.Run(new ResumeForm4(args[1],args[2]));
+					break;
 			}
 		}
 	}

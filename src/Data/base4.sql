@@ -1,0 +1,21 @@
+-- rstb of ResumeForm4 (实验教学人员高级职务简明表): one row, columns in the order of its insert
+create table rstb(
+	nian,pw_id,xx_id,xx_name,xk_id,xk_name,zy,xm_id,xm,xb,
+	csny,cjgzsj,dxjl,jszgzh,xrdzzw,szbm,xrzyjszw_name,zgqrsj,prsj,sbhrzzg1,
+	sbhrzzg2,byxx1,byzy1,bysj1,byxz1,byxl1,byxw1,byjylb11,byjylb12,byxx2,
+	byzy2,bysj2,byxz2,byxl2,byxw2,byjylb21,byjylb22,lxjx,xn1,xn2,
+	xn3,xn4,xn5,gzl1,gzl2,gzl3,gzl4,gzl5,jxgzqk2,wyksyz,
+	wycj,kssj,msyy,lwgk1,lwgk2,lwgk3,lwgk4,lwgk5,lwgk6,lwgk7,
+	zzgk1,zzgk2,zzgk3,zzgk4,kycg1,kycg2,kycg3,kycg4,kycg5,ssdbz11,
+	ssdbz12,ssdbz13,ssdbz21,ssdbz22,ssdbz23,ssdbz31,ssdbz32,ssdbz33,qtzycg1,qtzycg2,
+	qtzycg3,kygzqk11,kygzqk12,kygzqk13,kygzqk14,kygzqk15,kygzqk16,kygzqk21,kygzqk22,kygzqk23,
+	kygzqk24,kygzqk25,kygzqk26,kygzqk31,kygzqk32,kygzqk33,kygzqk34,kygzqk35,kygzqk36,kygzqk41,
+	kygzqk42,kygzqk43,kygzqk44,kygzqk45,kygzqk46,kygzqk51,kygzqk52,kygzqk53,kygzqk54,kygzqk55,
+	kygzqk56,kygzqk61,kygzqk62,kygzqk63,kygzqk64,kygzqk65,kygzqk66,hjqk11,hjqk12,hjqk13,
+	hjqk14,hjqk1,hjqk2,hjqk3,hjqk4,hjqk5,qm,qmrq1,qmrq2,qmrq3,
+	sxzz,jxky,nzkh11,nzkh12,nzkh13,nzkh14,nzkh15,nzkh21,nzkh22,nzkh23,
+	nzkh24,nzkh25,zhyj1,zhyj2,zhyj3,zhyj4,zhyj5,zhyj6,xxps1,xxps2,
+	xxps3,xxps4,bz,hg_ys,typ_xk,btyp_xk,hg_xk,fy_xk,typ_pw,btyp_pw,
+	hg_pw,typ_kffy,btyp_kffy,hg_kffy,typ_fy,btyp_fy,hg_fy,zyyj,khqk,jxjyzss,
+	jxqk,bh,bzhu,xrzyjszw2,zgqrsj2,prsj2,wyksyz2,wycj2,fy1,fy2,
+	fy3);
