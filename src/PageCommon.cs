@@ -175,6 +175,15 @@ namespace SYSTEMRS
 		}
 
 		/// <summary>
+		/// 是、否两项只能选一项:box选中时取消other
+		/// </summary>
+		public void onlyOne(CheckBox box,CheckBox other)
+		{
+			if(box.Checked)
+				other.Checked=false;
+		}
+
+		/// <summary>
 		/// 选中的复选框的Tag依次相连
 		/// </summary>
 		public string checkedTags(params CheckBox[] boxes)

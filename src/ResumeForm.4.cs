@@ -223,22 +223,22 @@ namespace SYSTEMRS
 		//是、否只能选一项
 		private void ZHYJ11_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (ComprehensiveOpinionCheck11.Checked) ComprehensiveOpinionCheck12.Checked = false;
+			pageHelper.onlyOne(ComprehensiveOpinionCheck11, ComprehensiveOpinionCheck12);
 		}
 
 		private void ZHYJ12_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (ComprehensiveOpinionCheck12.Checked) ComprehensiveOpinionCheck11.Checked = false;
+			pageHelper.onlyOne(ComprehensiveOpinionCheck12, ComprehensiveOpinionCheck11);
 		}
 
 		private void ZHYJ21_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (ComprehensiveOpinionCheck21.Checked) ComprehensiveOpinionCheck22.Checked = false;
+			pageHelper.onlyOne(ComprehensiveOpinionCheck21, ComprehensiveOpinionCheck22);
 		}
 
 		private void ZHYJ22_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (ComprehensiveOpinionCheck22.Checked) ComprehensiveOpinionCheck21.Checked = false;
+			pageHelper.onlyOne(ComprehensiveOpinionCheck22, ComprehensiveOpinionCheck21);
 		}
 
 		private void SBHRZZG21_CheckedChanged(object sender, System.EventArgs e)

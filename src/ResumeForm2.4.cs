@@ -476,26 +476,22 @@ namespace SYSTEMRS
 		//是、否只能选一项
 		private void ZHYJ11_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ComprehensiveCheck11.Checked)
-				this.ComprehensiveCheck12.Checked=false;
+			this.PageCommon.onlyOne(this.ComprehensiveCheck11,this.ComprehensiveCheck12);
 		}
 
 		private void ZHYJ12_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ComprehensiveCheck12.Checked)
-				this.ComprehensiveCheck11.Checked=false;
+			this.PageCommon.onlyOne(this.ComprehensiveCheck12,this.ComprehensiveCheck11);
 		}
 
 		private void ZHYJ21_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ComprehensiveCheck21.Checked)
-				this.ComprehensiveCheck22.Checked=false;
+			this.PageCommon.onlyOne(this.ComprehensiveCheck21,this.ComprehensiveCheck22);
 		}
 
 		private void ZHYJ22_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ComprehensiveCheck22.Checked)
-				this.ComprehensiveCheck21.Checked=false;
+			this.PageCommon.onlyOne(this.ComprehensiveCheck22,this.ComprehensiveCheck21);
 		}
 
 		private void SBHRZZG21_CheckedChanged(object sender, System.EventArgs e)

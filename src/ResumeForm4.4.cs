@@ -372,26 +372,22 @@ namespace SYSTEMRS
 		//是、否只能选一项
 		private void ZHYJ11_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ZHYJ11.Checked)
-				this.ZHYJ12.Checked=false;
+			this.PC.onlyOne(this.ZHYJ11,this.ZHYJ12);
 		}
 
 		private void ZHYJ12_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ZHYJ12.Checked)
-				this.ZHYJ11.Checked=false;
+			this.PC.onlyOne(this.ZHYJ12,this.ZHYJ11);
 		}
 
 		private void ZHYJ21_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ZHYJ21.Checked)
-				this.ZHYJ22.Checked=false;
+			this.PC.onlyOne(this.ZHYJ21,this.ZHYJ22);
 		}
 
 		private void ZHYJ22_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if(this.ZHYJ22.Checked)
-				this.ZHYJ21.Checked=false;
+			this.PC.onlyOne(this.ZHYJ22,this.ZHYJ21);
 		}
 
 		private void SBHRZZG21_CheckedChanged(object sender, System.EventArgs e)
