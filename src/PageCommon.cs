@@ -285,7 +285,7 @@ namespace SYSTEMRS
 		private void limitTextEvent(object sender,EventArgs e)
 		{
 			TextBox sdr=(TextBox)sender;
-			if(sdr.MaxLength<System.Text.Encoding.Default.GetByteCount(sdr.Text))
+			if(sdr.MaxLength<sdr.Text.Length+Regex.Matches(sdr.Text,"[^\\x00-\\xff]").Count)//1个汉字占2个字符
 			{
 				MessageBox.Show(sdr.FindForm(),"本栏目最多只能输入"+sdr.MaxLength.ToString()+"字符!(注:1个汉字占2个字符)","系统信息",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				sdr.Focus();

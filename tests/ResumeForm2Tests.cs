@@ -151,6 +151,9 @@ namespace SYSTEMRS.Tests
 		{
 			Form f = Open("2026");
 			Ui.Answer(null, "OK", "OK");
+			f.Box("XM").Text = "欧阳司马";
+			f.Raise("XM", "LostFocus");
+			Assert.Empty(Ui.Messages);
 			f.Box("LXJX").Text = string.Join("\r\n", Enumerable.Range(1, 9).Select(i => "第" + i + "行"));
 			f.Raise("LXJX", "Validated");
 			f.Box("XM").Text = "欧阳司马诸葛";
