@@ -82,7 +82,16 @@ namespace SYSTEMRS
 		private void warn(Form owner,TextBox txt,string message)
 		{
 			MessageBox.Show(owner,message,"系统提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
-			txt.Focus();
+			focusLater(txt);
+		}
+
+		/// <summary>
+		/// 提示后回到文本框:在焦点离开的事件中直接Focus,焦点随后仍移到新点的控件,
+		/// 又触发本事件,提示不断(Mono);故在事件处理完后再回到文本框
+		/// </summary>
+		private void focusLater(TextBox txt)
+		{
+			txt.BeginInvoke(new MethodInvoker(delegate{txt.Focus();}));
 		}
 
 		/// <summary>
@@ -288,7 +297,7 @@ namespace SYSTEMRS
 			if(sdr.MaxLength<sdr.Text.Length+Regex.Matches(sdr.Text,"[^\\x00-\\xff]").Count)//1个汉字占2个字符
 			{
 				MessageBox.Show(sdr.FindForm(),"本栏目最多只能输入"+sdr.MaxLength.ToString()+"字符!(注:1个汉字占2个字符)","系统信息",MessageBoxButtons.OK,MessageBoxIcon.Warning);
-				sdr.Focus();
+				focusLater(sdr);
 			}
 		}
 

@@ -135,6 +135,19 @@ namespace SYSTEMRS.Tests
 		}
 
 		[Fact]
+		public void AWrongDateIsWarnedOnceAndGetsTheFocusBack()
+		{
+			Form f = Open("2026");
+			f.Box("CSNY").Select();
+			f.Box("CSNY").Text = "1995.13";
+			Ui.Answer(null, "OK", "OK", "OK");
+			f.ClickOn("XM");
+			Assert.Single(Ui.Messages);
+			Assert.True(f.Box("CSNY").Focused);
+			Ui.Close(f);
+		}
+
+		[Fact]
 		public void ScoreAndExemptionReasonExcludeEachOther()
 		{
 			Form f = Open("2026");

@@ -118,6 +118,20 @@ namespace SYSTEMRS.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>Clicks a control with the mouse as a user does to move to it, and lets what follows run.</summary>
+		public static void ClickOn(this Form form, string name)
+		{
+			Control c = form.Get<Control>(name);
+			MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+			wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x201, (IntPtr)1, (IntPtr)0x50005) }); // WM_LBUTTONDOWN
+			wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x202, IntPtr.Zero, (IntPtr)0x50005) }); // WM_LBUTTONUP
+			for (int i = 0; i < 20; i++)
+			{
+				System.Threading.Thread.Sleep(50);
+				Application.DoEvents();
+			}
+		}
+
 		/// <summary>Whether the control lets a typed character in.</summary>
 		public static bool Takes(this Form form, string name, char ch)
 		{
