@@ -86,6 +86,31 @@ namespace SYSTEMRS.Tests
 		}
 
 		[Fact]
+		public void ASaveAnsweredNoCancelledOrFailingLeavesTheFilesAsTheyWere()
+		{
+			Form f = Open("2026");
+			f.Fill(Required);
+			string folder = Ui.NewFolder();
+			Ui.Answer(folder, "No", "OK"); // the OK is for a folder dialog that a No must not open
+			f.Get<Button>("button1").PerformClick();
+			Ui.Answer(folder, "Yes", "Cancel");
+			f.Get<Button>("button1").PerformClick();
+			Assert.Empty(Directory.GetFiles(folder));
+			string file = Declare(f);
+			Ui.Close(f);
+
+			// the file's rstb no longer takes the row: the delete before the insert is rolled back
+			new DBCommon(file).gettable("alter table rstb add column x");
+			f = Open(file);
+			f.Box("ZY").Text = "化学";
+			Ui.Answer(null, "Yes", "OK");
+			f.Get<Button>("button1").PerformClick();
+			Assert.Equal(new[] { "您确认要修改当前的录入数据吗？", "保存失败,请核对数据" }, Ui.Messages);
+			Ui.Close(f);
+			Assert.Equal("物理", Ui.Row(file)["zy"]);
+		}
+
+		[Fact]
 		public void KeysAndPastedTextFollowEachFieldsRule()
 		{
 			Form f = Open("2026");

@@ -45,6 +45,7 @@ namespace SYSTEMRS.Tests
 		{
 			Messages.Clear();
 			answers.Clear();
+			answered.Clear(); // a folder dialog shown again is the same form
 			foreach (string b in buttons) answers.Enqueue(b);
 			folder = path;
 			if (timer != null) timer.Dispose();
