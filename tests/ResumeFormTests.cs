@@ -60,6 +60,22 @@ namespace SYSTEMRS.Tests
 		}
 
 		[Fact]
+		public void NextAndPreviousWalkThePagesInOrder()
+		{
+			Form f = Open("2026");
+			TabControl tab = f.Get<TabControl>("tabControl1");
+			Assert.Equal(new[] { "第一页", "第二页", "第三页", "第四页", "第五页" }, tab.TabPages.Cast<TabPage>().Select(p => p.Text));
+			for (int i = 1; i <= 4; i++)
+			{
+				f.Raise("pictureBox7", "Click");
+				Assert.Equal("tabPage" + (i + 1), tab.SelectedTab.Name);
+			}
+			f.Raise("pictureBox1", "Click");
+			Assert.Equal("tabPage4", tab.SelectedTab.Name);
+			Ui.Close(f);
+		}
+
+		[Fact]
 		public void TeachingRecordLongerThanItsPrintedBoxIsWarnedAbout()
 		{
 			Form f = Open("2026");
