@@ -163,10 +163,13 @@ namespace SYSTEMRS
 					{
 						int falg=0;
 						OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+endyear.Text+";");
+						OleDbTransaction trans = null;
 						try
 						{
 							conn.Open();
+							trans = conn.BeginTransaction();//插入失败时删除回滚
 							OleDbCommand ocdelrstb = new OleDbCommand("delete from rstb",conn);
+							ocdelrstb.Transaction = trans;
 							ocdelrstb.ExecuteNonQuery();
 							string sql="";
 							sql+="insert into rstb ";
@@ -188,11 +191,14 @@ namespace SYSTEMRS
 							sql+=Escape(Remarks.Text.Trim())+"','1','0','0','','','0','0','','0','0','','0','0','','','','','','','','"+Escape(CurrentTechnicalPosition2.Text.Trim())+"','"+Escape(StaffConfirmDate2.Text.Trim())+"','"+Escape(AppointmentDate2.Text.Trim())+"','"+Escape(ForeignLanguageExamLanguage2.Text.Trim())+"','"+Escape(ForeignLanguageScore2.Text.Trim())+"','";
 							sql+=Escape(Expense1.Text.Trim())+"','"+Escape(Expense2.Text.Trim())+"','"+Escape(Expense3.Text.Trim())+"')";
 							OleDbCommand ocinsertrstb = new OleDbCommand(sql,conn);
+							ocinsertrstb.Transaction = trans;
 							ocinsertrstb.ExecuteNonQuery();
+							trans.Commit();
 						}
 						catch
 						{
 							falg=1;
+							if (trans != null) trans.Rollback();
 							MessageBox.Show(this, "数据更新失败，请核对您的数据！", "系统提示");
 						}
 						finally

@@ -46,6 +46,16 @@ namespace SYSTEMRS.Tests
 			Assert.Equal(new[] { "您确认要修改当前的录入数据吗？", "恭喜您！数据已修改成功！" }, Ui.Messages);
 			Ui.Close(f);
 			Assert.Equal("26", Ui.Row(file)["csgznx"]);
+
+			// the file's rstb no longer takes the row: the delete before the insert is rolled back
+			new DBCommon(file).gettable("alter table rstb rename column FY3 to x");
+			f = Open(file);
+			f.Box("CSGZNX").Text = "27";
+			Ui.Answer(null, "Yes", "OK");
+			f.Get<Button>("button1").PerformClick();
+			Assert.Equal(new[] { "您确认要修改当前的录入数据吗？", "数据更新失败，请核对您的数据！" }, Ui.Messages);
+			Ui.Close(f);
+			Assert.Equal("26", Ui.Row(file)["csgznx"]);
 		}
 
 		[Fact]
