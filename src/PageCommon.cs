@@ -114,11 +114,12 @@ namespace SYSTEMRS
 		}
 
 		/// <summary>
-		/// 带1位小数的数字
+		/// 带1位小数的数字:多出的小数先四舍五入,空时不提示
 		/// </summary>
 		public void checkOneDecimal(Form owner,TextBox txt)
 		{
-			if(!Regex.Match(txt.Text,"^[0-9]+(\\.[0-9]{1})?$").Success)
+			oneDecimal(txt);
+			if(txt.Text!=""&&!Regex.Match(txt.Text,"^[0-9]+(\\.[0-9]{1})?$").Success)
 				warn(owner,txt,"本栏目只能输入带1位小数的数字");
 		}
 

@@ -146,6 +146,7 @@ namespace SYSTEMRS.Tests
 				f.Raise(c[0], c[0] == "DXJL" ? "Leave" : "Validated");
 				f.Box(c[0]).Text = "";
 			}
+			f.Raise("ZZGK2", "Leave"); // left empty, as it may be
 			Assert.Equal(new[] {
 				"输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"",
 				"输入格式:1995.01-1996.05",
