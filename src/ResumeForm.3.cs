@@ -96,7 +96,8 @@ namespace SYSTEMRS
 				if(emptyStr(this.Expense1.Text))
 				{
 					this.Expense1.Text=this.Expense2.Text;
-					this.Expense2.Text="";
+					this.Expense2.Text=this.Expense3.Text;
+					this.Expense3.Text="";
 				}
 				if (endyear.Text.Length == 4)
 				{

@@ -238,7 +238,8 @@ namespace SYSTEMRS
 				if(this.emptyStr(this.Expense1.Text))
 				{
 					this.Expense1.Text=this.Expense2.Text;
-					this.Expense2.Text="";
+					this.Expense2.Text=this.Expense3.Text;
+					this.Expense3.Text="";
 				}
 			}
 

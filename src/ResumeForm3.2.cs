@@ -108,7 +108,8 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
         if(this.emptyStr(this.Expense1.Text))
             {
                 this.Expense1.Text=this.Expense2.Text;
-                this.Expense2.Text="";
+                this.Expense2.Text=this.Expense3.Text;
+                this.Expense3.Text="";
                 }
         if(endyear.Text.Length==4) {//申报
             if(MessageBox.Show(this,"您确认要申报当前的录入数据吗？","系统信息",MessageBoxButtons.YesNo)==DialogResult.Yes){

@@ -134,7 +134,8 @@ namespace SYSTEMRS
 				if(this.emptyStr(this.FY1.Text))
 				{
 					this.FY1.Text=this.FY2.Text;
-					this.FY2.Text="";
+					this.FY2.Text=this.FY3.Text;
+					this.FY3.Text="";
 				}
 			}
 
