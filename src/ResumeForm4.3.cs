@@ -58,13 +58,13 @@ namespace SYSTEMRS
 			OleDbConnection Conn=new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+(endyear.Text.Length==4?Application.StartupPath+"\\Data\\base4.mdb":endyear.Text)+";");
 			Conn.Open();
 			OleDbTransaction trans=null;
-			OleDbCommand selectCommand = new OleDbCommand("select count(*) from rstb" ,Conn);
-			int count=Convert.ToInt32(selectCommand.ExecuteScalar());
-			trans=Conn.BeginTransaction();
-			OleDbCommand cmd=new OleDbCommand("delete from rstb" , Conn);
-			cmd.Transaction=trans;
 			try
 			{
+				OleDbCommand selectCommand = new OleDbCommand("select count(*) from rstb" ,Conn);
+				int count=Convert.ToInt32(selectCommand.ExecuteScalar());
+				trans=Conn.BeginTransaction();
+				OleDbCommand cmd=new OleDbCommand("delete from rstb" , Conn);
+				cmd.Transaction=trans;
 				if(count>0)
 					cmd.ExecuteNonQuery();
 				string sql="";
@@ -257,7 +257,8 @@ namespace SYSTEMRS
 			}
 			catch
 			{
-				trans.Rollback();
+				if(trans!=null)
+					trans.Rollback();
 				return false;
 			}
 			finally
