@@ -61,6 +61,7 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
         }
         if(GraduateSchool1.Text.Length<=0){
             MessageBox.Show(this,"注意：位置-》第一页-》第一学历毕业学校不能为空！","系统提示");
+            tabControl1.SelectedIndex=0;
             GraduateSchool1.Focus();
             return;
         }
