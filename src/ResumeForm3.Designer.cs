@@ -1,171 +1,1866 @@
 using System;
+using System.Drawing;
 using System.ComponentModel;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Text;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Data.SqlClient;
 namespace SYSTEMRS
 {
-public partial class ResumeForm3 : Form
-{
-		[DllImport("user32.dll")] 
-		private static extern IntPtr GetSystemMenu(IntPtr hWnd, int bRevert);  
-		[DllImport("User32.dll")] 
-		public static extern bool EnableMenuItem(IntPtr hMenu, int uIDEnableItem, int uEnable);
-		const int SC_CLOSE = 0xF060;
-		const int MF_ENABLED = 0x00000000;
-		const int MF_GRAYED = 0x00000001;
-		const int MF_DISABLED = 0x00000002;
-		private Button button1;
-		private Button button3;
-		private FolderBrowserDialog folderBrowserDialog1;
-		private Panel panel1;
-		private TabControl tabControl1;
-		private TabPage tabPage1;
-		private TextBox PartyJoinDate2;
-		private TextBox ApprovalDate2;
-		private ComboBox CurrentTechnicalPost2;
-		private Label endyear;
-		private Label pwid;
-		private TextBox WorkRecordRow2Col4;
-		private TextBox WorkRecordRow5Col4;
-		private TextBox WorkRecordRow3Col4;
-		private TextBox WorkRecordRow4Col4;
-		private TextBox WorkRecordRow6Col4;
-		private TextBox WorkRecordRow7Col4;
-		private TextBox WorkRecordRow1Col4;
-		private TextBox WorkRecordRow7Col3;
-		private TextBox WorkRecordRow4Col3;
-		private TextBox WorkRecordRow6Col3;
-		private TextBox WorkRecordRow5Col3;
-		private TextBox WorkRecordRow3Col3;
-		private TextBox WorkRecordRow2Col3;
-		private TextBox WorkRecordRow1Col3;
-		private TextBox WorkRecordRow7Col2;
-		private TextBox WorkRecordRow6Col2;
-		private TextBox WorkRecordRow5Col2;
-		private TextBox WorkRecordRow4Col2;
-		private TextBox WorkRecordRow3Col2;
-		private TextBox WorkRecordRow2Col2;
-		private TextBox WorkRecordRow1Col2;
-		private TextBox WorkRecordRow7Col1;
-		private TextBox WorkRecordRow6Col1;
-		private TextBox WorkRecordRow4Col1;
-		private TextBox WorkRecordRow5Col1;
-		private TextBox WorkRecordRow3Col1;
-		private TextBox WorkRecordRow2Col1;
-		private TextBox WorkRecordRow1Col1;
-		private TextBox InspectionStatus;
-		private TextBox ContinuingEducation;
-		private ComboBox GraduateEducationType12;
-		private ComboBox GraduateEducationType21;
-		private ComboBox GraduateEducationType22;
-		private ComboBox GraduateEducationType11;
-		private ComboBox GraduateDegree2;
-		private ComboBox GraduateDegree1;
-		private ComboBox GraduateDiploma2;
-		private ComboBox GraduateDiploma1;
-		private ComboBox GraduateNature2;
-		private ComboBox GraduateNature1;
-		private TextBox GraduateTime2;
-		private TextBox GraduateTime1;
-		private TextBox BYZY2;
-		private TextBox BYZY1;
-		private TextBox GraduateSchool2;
-		private TextBox GraduateSchool1;
-		private CheckBox PartyMemberCheck6;
-		private CheckBox PartyMemberCheck5;
-		private CheckBox PartyMemberCheck4;
-		private CheckBox PartyMemberCheck3;
-		private CheckBox PartyMemberCheck2;
-		private CheckBox PartyMemberCheck1;
-		private ComboBox PartyMemberStatus;
-		private ComboBox CurrentTechnicalPostName;
-		private TextBox HealthCondition;
-		private TextBox WorkStartYears;
-		private TextBox ApprovalDate;
-		private TextBox HireDate;
-		private TextBox PartyJoinDate;
-		private TextBox CurrentPosition;
-		private TextBox FirstWorkDate;
-		private TextBox DepartmentName;
-		private TextBox BirthDate;
-		private ComboBox Gender;
-		private ComboBox XK_name;
-		private ComboBox XX_name;
-		private TextBox FullName;
-		private TextBox Major;
-		private TabPage tabPage2;
-		private TextBox OtherSkillCertificate3;
-		private TextBox OtherSkillCertificate2;
-		private TextBox OtherSkillCertificate1;
-		private TextBox PartyBranch33;
-		private TextBox PartyBranch23;
-		private TextBox PartyBranch13;
-		private TextBox PartyBranch32;
-		private TextBox PartyBranch22;
-		private TextBox PartyBranch12;
-		private TextBox PartyBranch31;
-		private TextBox PartyBranch21;
-		private TextBox PartyBranch11;
-		private TabPage tabPage3;
-		private TextBox Expense3;
-		private TextBox Expense2;
-		private TextBox Expense1;
-		private Label lbl;
-		private TextBox ForeignLanguageProficiency2;
-		private ComboBox ForeignLanguageScore2;
-		private TextBox Remarks;
-		private TextBox EvaluationInfo4;
-		private TextBox EvaluationInfo3;
-		private TextBox EvaluationInfo2;
-		private TextBox EvaluationInfo1;
-		private TextBox AnnualAssessment21;
-		private TextBox AnnualAssessment12;
-		private TextBox AnnualAssessment13;
-		private TextBox AnnualAssessment22;
-		private TextBox AnnualAssessment23;
-		private TextBox AnnualAssessment14;
-		private TextBox AnnualAssessment24;
-		private TextBox AnnualAssessment15;
-		private TextBox AnnualAssessment25;
-		private TextBox AnnualAssessment11;
-		private TextBox DepartmentReviewOpinion;
-		private TextBox ComputerLevelExam;
-		private TextBox ExamRecordDetail;
-		private ComboBox ComputerExamScore;
-		private ComboBox ForeignLanguageProficiency;
-		private TextBox ForeignLanguageScore;
-		private TextBox ExamTime;
-		private TextBox InterviewRemark;
-		private PictureBox pictureBox3;
-		private PictureBox pictureBox7;
-		private PictureBox pictureBox10;
-		private PictureBox GoButton;
-		private PictureBox ExpenseButton3;
-		private PictureBox ExpenseButton2;
-		private PictureBox ExpenseButton1;
-		private PictureBox pictureBox1;
-		private PictureBox pictureBox2;
-		private ToolTip toolTip1;
-		private IContainer components;
-		 DBCommon DbCommonHelper = new DBCommon();
-		 PageCommon PageHelper = new PageCommon();//初始化操作页面方法
-		public string PartyMemberStatusText = "";
-		public ResumeForm3(string pwid,string endyear)
+	public partial class ResumeForm3 : System.Windows.Forms.Form
+	{
+		private void InitializeComponent()
 		{
-			InitializeComponent();
-			this.pwid.Text = pwid;
-			this.endyear.Text=endyear;
+			this.components = new System.ComponentModel.Container();
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ResumeForm3));
+			this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.tabControl1 = new System.Windows.Forms.TabControl();
+			this.tabPage1 = new System.Windows.Forms.TabPage();
+			this.PartyJoinDate2 = new System.Windows.Forms.TextBox();
+			this.ApprovalDate2 = new System.Windows.Forms.TextBox();
+			this.CurrentTechnicalPost2 = new System.Windows.Forms.ComboBox();
+			this.endyear = new System.Windows.Forms.Label();
+			this.pwid = new System.Windows.Forms.Label();
+			this.WorkRecordRow2Col4 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow5Col4 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow3Col4 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow4Col4 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow6Col4 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow7Col4 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow1Col4 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow7Col3 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow4Col3 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow6Col3 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow5Col3 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow3Col3 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow2Col3 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow1Col3 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow7Col2 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow6Col2 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow5Col2 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow4Col2 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow3Col2 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow2Col2 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow1Col2 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow7Col1 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow6Col1 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow4Col1 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow5Col1 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow3Col1 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow2Col1 = new System.Windows.Forms.TextBox();
+			this.WorkRecordRow1Col1 = new System.Windows.Forms.TextBox();
+			this.InspectionStatus = new System.Windows.Forms.TextBox();
+			this.ContinuingEducation = new System.Windows.Forms.TextBox();
+			this.GraduateEducationType12 = new System.Windows.Forms.ComboBox();
+			this.GraduateEducationType21 = new System.Windows.Forms.ComboBox();
+			this.GraduateEducationType22 = new System.Windows.Forms.ComboBox();
+			this.GraduateEducationType11 = new System.Windows.Forms.ComboBox();
+			this.GraduateDegree2 = new System.Windows.Forms.ComboBox();
+			this.GraduateDegree1 = new System.Windows.Forms.ComboBox();
+			this.GraduateDiploma2 = new System.Windows.Forms.ComboBox();
+			this.GraduateDiploma1 = new System.Windows.Forms.ComboBox();
+			this.GraduateNature2 = new System.Windows.Forms.ComboBox();
+			this.GraduateNature1 = new System.Windows.Forms.ComboBox();
+			this.GraduateTime2 = new System.Windows.Forms.TextBox();
+			this.GraduateTime1 = new System.Windows.Forms.TextBox();
+			this.BYZY2 = new System.Windows.Forms.TextBox();
+			this.BYZY1 = new System.Windows.Forms.TextBox();
+			this.GraduateSchool2 = new System.Windows.Forms.TextBox();
+			this.GraduateSchool1 = new System.Windows.Forms.TextBox();
+			this.PartyMemberCheck6 = new System.Windows.Forms.CheckBox();
+			this.PartyMemberCheck5 = new System.Windows.Forms.CheckBox();
+			this.PartyMemberCheck4 = new System.Windows.Forms.CheckBox();
+			this.PartyMemberCheck3 = new System.Windows.Forms.CheckBox();
+			this.PartyMemberCheck2 = new System.Windows.Forms.CheckBox();
+			this.PartyMemberCheck1 = new System.Windows.Forms.CheckBox();
+			this.PartyMemberStatus = new System.Windows.Forms.ComboBox();
+			this.CurrentTechnicalPostName = new System.Windows.Forms.ComboBox();
+			this.HealthCondition = new System.Windows.Forms.TextBox();
+			this.WorkStartYears = new System.Windows.Forms.TextBox();
+			this.ApprovalDate = new System.Windows.Forms.TextBox();
+			this.HireDate = new System.Windows.Forms.TextBox();
+			this.PartyJoinDate = new System.Windows.Forms.TextBox();
+			this.CurrentPosition = new System.Windows.Forms.TextBox();
+			this.FirstWorkDate = new System.Windows.Forms.TextBox();
+			this.DepartmentName = new System.Windows.Forms.TextBox();
+			this.BirthDate = new System.Windows.Forms.TextBox();
+			this.Gender = new System.Windows.Forms.ComboBox();
+			this.XK_name = new System.Windows.Forms.ComboBox();
+			this.XX_name = new System.Windows.Forms.ComboBox();
+			this.FullName = new System.Windows.Forms.TextBox();
+			this.Major = new System.Windows.Forms.TextBox();
+			this.pictureBox2 = new System.Windows.Forms.PictureBox();
+			this.pictureBox3 = new System.Windows.Forms.PictureBox();
+			this.pictureBox10 = new System.Windows.Forms.PictureBox();
+			this.tabPage2 = new System.Windows.Forms.TabPage();
+			this.OtherSkillCertificate3 = new System.Windows.Forms.TextBox();
+			this.OtherSkillCertificate2 = new System.Windows.Forms.TextBox();
+			this.OtherSkillCertificate1 = new System.Windows.Forms.TextBox();
+			this.PartyBranch33 = new System.Windows.Forms.TextBox();
+			this.PartyBranch23 = new System.Windows.Forms.TextBox();
+			this.PartyBranch13 = new System.Windows.Forms.TextBox();
+			this.PartyBranch32 = new System.Windows.Forms.TextBox();
+			this.PartyBranch22 = new System.Windows.Forms.TextBox();
+			this.PartyBranch12 = new System.Windows.Forms.TextBox();
+			this.PartyBranch31 = new System.Windows.Forms.TextBox();
+			this.PartyBranch21 = new System.Windows.Forms.TextBox();
+			this.PartyBranch11 = new System.Windows.Forms.TextBox();
+			this.tabPage3 = new System.Windows.Forms.TabPage();
+			this.Expense3 = new System.Windows.Forms.TextBox();
+			this.Expense2 = new System.Windows.Forms.TextBox();
+			this.Expense1 = new System.Windows.Forms.TextBox();
+			this.lbl = new System.Windows.Forms.Label();
+			this.ForeignLanguageProficiency2 = new System.Windows.Forms.TextBox();
+			this.ForeignLanguageScore2 = new System.Windows.Forms.ComboBox();
+			this.Remarks = new System.Windows.Forms.TextBox();
+			this.EvaluationInfo4 = new System.Windows.Forms.TextBox();
+			this.EvaluationInfo3 = new System.Windows.Forms.TextBox();
+			this.EvaluationInfo2 = new System.Windows.Forms.TextBox();
+			this.EvaluationInfo1 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment21 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment12 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment13 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment22 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment23 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment14 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment24 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment15 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment25 = new System.Windows.Forms.TextBox();
+			this.AnnualAssessment11 = new System.Windows.Forms.TextBox();
+			this.DepartmentReviewOpinion = new System.Windows.Forms.TextBox();
+			this.ComputerLevelExam = new System.Windows.Forms.TextBox();
+			this.ExamRecordDetail = new System.Windows.Forms.TextBox();
+			this.ComputerExamScore = new System.Windows.Forms.ComboBox();
+			this.ForeignLanguageProficiency = new System.Windows.Forms.ComboBox();
+			this.ForeignLanguageScore = new System.Windows.Forms.TextBox();
+			this.ExamTime = new System.Windows.Forms.TextBox();
+			this.InterviewRemark = new System.Windows.Forms.TextBox();
+			this.pictureBox7 = new System.Windows.Forms.PictureBox();
+			this.GoButton = new System.Windows.Forms.PictureBox();
+			this.ExpenseButton3 = new System.Windows.Forms.PictureBox();
+			this.ExpenseButton2 = new System.Windows.Forms.PictureBox();
+			this.ExpenseButton1 = new System.Windows.Forms.PictureBox();
+			this.pictureBox1 = new System.Windows.Forms.PictureBox();
+			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+			this.button1 = new System.Windows.Forms.Button();
+			this.button3 = new System.Windows.Forms.Button();
+			this.panel1.SuspendLayout();
+			this.tabControl1.SuspendLayout();
+			this.tabPage1.SuspendLayout();
+			this.tabPage2.SuspendLayout();
+			this.tabPage3.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// panel1
+			// 
+			this.panel1.AutoScroll = true;
+			this.panel1.Controls.Add(this.tabControl1);
+			this.panel1.Location = new System.Drawing.Point(0, 32);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(773, 608);
+			this.panel1.TabIndex = 0;
+			// 
+			// tabControl1
+			// 
+			this.tabControl1.Controls.Add(this.tabPage1);
+			this.tabControl1.Controls.Add(this.tabPage2);
+			this.tabControl1.Controls.Add(this.tabPage3);
+			this.tabControl1.Location = new System.Drawing.Point(-6, 8);
+			this.tabControl1.Name = "tabControl1";
+			this.tabControl1.Padding = new System.Drawing.Point(111, 3);
+			this.tabControl1.SelectedIndex = 0;
+			this.tabControl1.Size = new System.Drawing.Size(777, 1200);
+			this.tabControl1.TabIndex = 1;
+			this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+			// 
+			// tabPage1
+			// 
+			this.tabPage1.AutoScroll = true;
+			this.tabPage1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage1.BackgroundImage")));
+			this.tabPage1.Controls.Add(this.PartyJoinDate2);
+			this.tabPage1.Controls.Add(this.ApprovalDate2);
+			this.tabPage1.Controls.Add(this.CurrentTechnicalPost2);
+			this.tabPage1.Controls.Add(this.endyear);
+			this.tabPage1.Controls.Add(this.pwid);
+			this.tabPage1.Controls.Add(this.WorkRecordRow2Col4);
+			this.tabPage1.Controls.Add(this.WorkRecordRow5Col4);
+			this.tabPage1.Controls.Add(this.WorkRecordRow3Col4);
+			this.tabPage1.Controls.Add(this.WorkRecordRow4Col4);
+			this.tabPage1.Controls.Add(this.WorkRecordRow6Col4);
+			this.tabPage1.Controls.Add(this.WorkRecordRow7Col4);
+			this.tabPage1.Controls.Add(this.WorkRecordRow1Col4);
+			this.tabPage1.Controls.Add(this.WorkRecordRow7Col3);
+			this.tabPage1.Controls.Add(this.WorkRecordRow4Col3);
+			this.tabPage1.Controls.Add(this.WorkRecordRow6Col3);
+			this.tabPage1.Controls.Add(this.WorkRecordRow5Col3);
+			this.tabPage1.Controls.Add(this.WorkRecordRow3Col3);
+			this.tabPage1.Controls.Add(this.WorkRecordRow2Col3);
+			this.tabPage1.Controls.Add(this.WorkRecordRow1Col3);
+			this.tabPage1.Controls.Add(this.WorkRecordRow7Col2);
+			this.tabPage1.Controls.Add(this.WorkRecordRow6Col2);
+			this.tabPage1.Controls.Add(this.WorkRecordRow5Col2);
+			this.tabPage1.Controls.Add(this.WorkRecordRow4Col2);
+			this.tabPage1.Controls.Add(this.WorkRecordRow3Col2);
+			this.tabPage1.Controls.Add(this.WorkRecordRow2Col2);
+			this.tabPage1.Controls.Add(this.WorkRecordRow1Col2);
+			this.tabPage1.Controls.Add(this.WorkRecordRow7Col1);
+			this.tabPage1.Controls.Add(this.WorkRecordRow6Col1);
+			this.tabPage1.Controls.Add(this.WorkRecordRow4Col1);
+			this.tabPage1.Controls.Add(this.WorkRecordRow5Col1);
+			this.tabPage1.Controls.Add(this.WorkRecordRow3Col1);
+			this.tabPage1.Controls.Add(this.WorkRecordRow2Col1);
+			this.tabPage1.Controls.Add(this.WorkRecordRow1Col1);
+			this.tabPage1.Controls.Add(this.InspectionStatus);
+			this.tabPage1.Controls.Add(this.ContinuingEducation);
+			this.tabPage1.Controls.Add(this.GraduateEducationType12);
+			this.tabPage1.Controls.Add(this.GraduateEducationType21);
+			this.tabPage1.Controls.Add(this.GraduateEducationType22);
+			this.tabPage1.Controls.Add(this.GraduateEducationType11);
+			this.tabPage1.Controls.Add(this.GraduateDegree2);
+			this.tabPage1.Controls.Add(this.GraduateDegree1);
+			this.tabPage1.Controls.Add(this.GraduateDiploma2);
+			this.tabPage1.Controls.Add(this.GraduateDiploma1);
+			this.tabPage1.Controls.Add(this.GraduateNature2);
+			this.tabPage1.Controls.Add(this.GraduateNature1);
+			this.tabPage1.Controls.Add(this.GraduateTime2);
+			this.tabPage1.Controls.Add(this.GraduateTime1);
+			this.tabPage1.Controls.Add(this.BYZY2);
+			this.tabPage1.Controls.Add(this.BYZY1);
+			this.tabPage1.Controls.Add(this.GraduateSchool2);
+			this.tabPage1.Controls.Add(this.GraduateSchool1);
+			this.tabPage1.Controls.Add(this.PartyMemberCheck6);
+			this.tabPage1.Controls.Add(this.PartyMemberCheck5);
+			this.tabPage1.Controls.Add(this.PartyMemberCheck4);
+			this.tabPage1.Controls.Add(this.PartyMemberCheck3);
+			this.tabPage1.Controls.Add(this.PartyMemberCheck2);
+			this.tabPage1.Controls.Add(this.PartyMemberCheck1);
+			this.tabPage1.Controls.Add(this.PartyMemberStatus);
+			this.tabPage1.Controls.Add(this.CurrentTechnicalPostName);
+			this.tabPage1.Controls.Add(this.HealthCondition);
+			this.tabPage1.Controls.Add(this.WorkStartYears);
+			this.tabPage1.Controls.Add(this.ApprovalDate);
+			this.tabPage1.Controls.Add(this.HireDate);
+			this.tabPage1.Controls.Add(this.PartyJoinDate);
+			this.tabPage1.Controls.Add(this.CurrentPosition);
+			this.tabPage1.Controls.Add(this.FirstWorkDate);
+			this.tabPage1.Controls.Add(this.DepartmentName);
+			this.tabPage1.Controls.Add(this.BirthDate);
+			this.tabPage1.Controls.Add(this.Gender);
+			this.tabPage1.Controls.Add(this.XK_name);
+			this.tabPage1.Controls.Add(this.XX_name);
+			this.tabPage1.Controls.Add(this.FullName);
+			this.tabPage1.Controls.Add(this.Major);
+			this.tabPage1.Controls.Add(this.pictureBox2);
+			this.tabPage1.Controls.Add(this.pictureBox3);
+			this.tabPage1.Controls.Add(this.pictureBox10);
+			this.tabPage1.Location = new System.Drawing.Point(4, 21);
+			this.tabPage1.Name = "tabPage1";
+			this.tabPage1.Size = new System.Drawing.Size(769, 1175);
+			this.tabPage1.TabIndex = 0;
+			this.tabPage1.Text = "第一页";
+			this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);
+			// 
+			// PartyJoinDate2
+			// 
+			this.PartyJoinDate2.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyJoinDate2.Location = new System.Drawing.Point(306, 301);
+			this.PartyJoinDate2.MaxLength = 7;
+			this.PartyJoinDate2.Name = "ZGQRSJ2";
+			this.PartyJoinDate2.Size = new System.Drawing.Size(82, 21);
+			this.PartyJoinDate2.TabIndex = 89;
+			this.PartyJoinDate2.Text = "";
+			this.toolTip1.SetToolTip(this.PartyJoinDate2, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.PartyJoinDate2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.PartyJoinDate2.Validated += new System.EventHandler(this.ZGQRSJ_Validated);
+			this.PartyJoinDate2.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// ApprovalDate2
+			// 
+			this.ApprovalDate2.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApprovalDate2.Location = new System.Drawing.Point(306, 326);
+			this.ApprovalDate2.MaxLength = 7;
+			this.ApprovalDate2.Name = "PRSJ2";
+			this.ApprovalDate2.Size = new System.Drawing.Size(82, 21);
+			this.ApprovalDate2.TabIndex = 88;
+			this.ApprovalDate2.Text = "";
+			this.toolTip1.SetToolTip(this.ApprovalDate2, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.ApprovalDate2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.ApprovalDate2.Validated += new System.EventHandler(this.PRSJ_Validated);
+			this.ApprovalDate2.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// CurrentTechnicalPost2
+			// 
+			this.CurrentTechnicalPost2.BackColor = System.Drawing.Color.Aquamarine;
+			this.CurrentTechnicalPost2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.CurrentTechnicalPost2.Location = new System.Drawing.Point(306, 278);
+			this.CurrentTechnicalPost2.Name = "XRZYJSZW2";
+			this.CurrentTechnicalPost2.Size = new System.Drawing.Size(82, 20);
+			this.CurrentTechnicalPost2.TabIndex = 87;
+			// 
+			// endyear
+			// 
+			this.endyear.BackColor = System.Drawing.SystemColors.Window;
+			this.endyear.Location = new System.Drawing.Point(464, 32);
+			this.endyear.Name = "endyear";
+			this.endyear.TabIndex = 82;
+			this.endyear.Visible = false;
+			// 
+			// pwid
+			// 
+			this.pwid.BackColor = System.Drawing.SystemColors.Window;
+			this.pwid.Location = new System.Drawing.Point(312, 32);
+			this.pwid.Name = "pwid";
+			this.pwid.TabIndex = 81;
+			this.pwid.Visible = false;
+			// 
+			// WorkRecordRow2Col4
+			// 
+			this.WorkRecordRow2Col4.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow2Col4.Location = new System.Drawing.Point(601, 882);
+			this.WorkRecordRow2Col4.MaxLength = 50;
+			this.WorkRecordRow2Col4.Name = "GZJL24";
+			this.WorkRecordRow2Col4.Size = new System.Drawing.Size(150, 21);
+			this.WorkRecordRow2Col4.TabIndex = 48;
+			this.WorkRecordRow2Col4.Text = "";
+			// 
+			// WorkRecordRow5Col4
+			// 
+			this.WorkRecordRow5Col4.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow5Col4.Location = new System.Drawing.Point(601, 972);
+			this.WorkRecordRow5Col4.MaxLength = 50;
+			this.WorkRecordRow5Col4.Name = "GZJL54";
+			this.WorkRecordRow5Col4.Size = new System.Drawing.Size(150, 21);
+			this.WorkRecordRow5Col4.TabIndex = 60;
+			this.WorkRecordRow5Col4.Text = "";
+			// 
+			// WorkRecordRow3Col4
+			// 
+			this.WorkRecordRow3Col4.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow3Col4.Location = new System.Drawing.Point(601, 913);
+			this.WorkRecordRow3Col4.MaxLength = 50;
+			this.WorkRecordRow3Col4.Name = "GZJL34";
+			this.WorkRecordRow3Col4.Size = new System.Drawing.Size(150, 21);
+			this.WorkRecordRow3Col4.TabIndex = 52;
+			this.WorkRecordRow3Col4.Text = "";
+			// 
+			// WorkRecordRow4Col4
+			// 
+			this.WorkRecordRow4Col4.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow4Col4.Location = new System.Drawing.Point(601, 943);
+			this.WorkRecordRow4Col4.MaxLength = 50;
+			this.WorkRecordRow4Col4.Name = "GZJL44";
+			this.WorkRecordRow4Col4.Size = new System.Drawing.Size(150, 21);
+			this.WorkRecordRow4Col4.TabIndex = 56;
+			this.WorkRecordRow4Col4.Text = "";
+			// 
+			// WorkRecordRow6Col4
+			// 
+			this.WorkRecordRow6Col4.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow6Col4.Location = new System.Drawing.Point(601, 1003);
+			this.WorkRecordRow6Col4.MaxLength = 50;
+			this.WorkRecordRow6Col4.Name = "GZJL64";
+			this.WorkRecordRow6Col4.Size = new System.Drawing.Size(150, 21);
+			this.WorkRecordRow6Col4.TabIndex = 68;
+			this.WorkRecordRow6Col4.Text = "";
+			// 
+			// WorkRecordRow7Col4
+			// 
+			this.WorkRecordRow7Col4.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow7Col4.Location = new System.Drawing.Point(601, 1033);
+			this.WorkRecordRow7Col4.MaxLength = 50;
+			this.WorkRecordRow7Col4.Name = "GZJL74";
+			this.WorkRecordRow7Col4.Size = new System.Drawing.Size(150, 21);
+			this.WorkRecordRow7Col4.TabIndex = 72;
+			this.WorkRecordRow7Col4.Text = "";
+			// 
+			// WorkRecordRow1Col4
+			// 
+			this.WorkRecordRow1Col4.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow1Col4.Location = new System.Drawing.Point(601, 853);
+			this.WorkRecordRow1Col4.MaxLength = 50;
+			this.WorkRecordRow1Col4.Name = "GZJL14";
+			this.WorkRecordRow1Col4.Size = new System.Drawing.Size(150, 21);
+			this.WorkRecordRow1Col4.TabIndex = 44;
+			this.WorkRecordRow1Col4.Text = "";
+			this.WorkRecordRow1Col4.TextChanged += new System.EventHandler(this.GZJL14_TextChanged);
+			// 
+			// WorkRecordRow7Col3
+			// 
+			this.WorkRecordRow7Col3.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow7Col3.Location = new System.Drawing.Point(421, 1033);
+			this.WorkRecordRow7Col3.MaxLength = 30;
+			this.WorkRecordRow7Col3.Name = "GZJL73";
+			this.WorkRecordRow7Col3.Size = new System.Drawing.Size(176, 21);
+			this.WorkRecordRow7Col3.TabIndex = 71;
+			this.WorkRecordRow7Col3.Text = "";
+			// 
+			// WorkRecordRow4Col3
+			// 
+			this.WorkRecordRow4Col3.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow4Col3.Location = new System.Drawing.Point(421, 943);
+			this.WorkRecordRow4Col3.MaxLength = 30;
+			this.WorkRecordRow4Col3.Name = "GZJL43";
+			this.WorkRecordRow4Col3.Size = new System.Drawing.Size(176, 21);
+			this.WorkRecordRow4Col3.TabIndex = 55;
+			this.WorkRecordRow4Col3.Text = "";
+			// 
+			// WorkRecordRow6Col3
+			// 
+			this.WorkRecordRow6Col3.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow6Col3.Location = new System.Drawing.Point(421, 1003);
+			this.WorkRecordRow6Col3.MaxLength = 30;
+			this.WorkRecordRow6Col3.Name = "GZJL63";
+			this.WorkRecordRow6Col3.Size = new System.Drawing.Size(176, 21);
+			this.WorkRecordRow6Col3.TabIndex = 67;
+			this.WorkRecordRow6Col3.Text = "";
+			// 
+			// WorkRecordRow5Col3
+			// 
+			this.WorkRecordRow5Col3.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow5Col3.Location = new System.Drawing.Point(422, 972);
+			this.WorkRecordRow5Col3.MaxLength = 30;
+			this.WorkRecordRow5Col3.Name = "GZJL53";
+			this.WorkRecordRow5Col3.Size = new System.Drawing.Size(176, 21);
+			this.WorkRecordRow5Col3.TabIndex = 59;
+			this.WorkRecordRow5Col3.Text = "";
+			// 
+			// WorkRecordRow3Col3
+			// 
+			this.WorkRecordRow3Col3.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow3Col3.Location = new System.Drawing.Point(421, 912);
+			this.WorkRecordRow3Col3.MaxLength = 30;
+			this.WorkRecordRow3Col3.Name = "GZJL33";
+			this.WorkRecordRow3Col3.Size = new System.Drawing.Size(176, 21);
+			this.WorkRecordRow3Col3.TabIndex = 51;
+			this.WorkRecordRow3Col3.Text = "";
+			// 
+			// WorkRecordRow2Col3
+			// 
+			this.WorkRecordRow2Col3.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow2Col3.Location = new System.Drawing.Point(421, 882);
+			this.WorkRecordRow2Col3.MaxLength = 30;
+			this.WorkRecordRow2Col3.Name = "GZJL23";
+			this.WorkRecordRow2Col3.Size = new System.Drawing.Size(176, 21);
+			this.WorkRecordRow2Col3.TabIndex = 47;
+			this.WorkRecordRow2Col3.Text = "";
+			// 
+			// WorkRecordRow1Col3
+			// 
+			this.WorkRecordRow1Col3.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow1Col3.Location = new System.Drawing.Point(421, 853);
+			this.WorkRecordRow1Col3.MaxLength = 30;
+			this.WorkRecordRow1Col3.Name = "GZJL13";
+			this.WorkRecordRow1Col3.Size = new System.Drawing.Size(176, 21);
+			this.WorkRecordRow1Col3.TabIndex = 43;
+			this.WorkRecordRow1Col3.Text = "";
+			// 
+			// WorkRecordRow7Col2
+			// 
+			this.WorkRecordRow7Col2.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow7Col2.Location = new System.Drawing.Point(192, 1033);
+			this.WorkRecordRow7Col2.Multiline = true;
+			this.WorkRecordRow7Col2.Name = "GZJL72";
+			this.WorkRecordRow7Col2.Size = new System.Drawing.Size(226, 21);
+			this.WorkRecordRow7Col2.TabIndex = 70;
+			this.WorkRecordRow7Col2.Text = "";
+			// 
+			// WorkRecordRow6Col2
+			// 
+			this.WorkRecordRow6Col2.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow6Col2.Location = new System.Drawing.Point(192, 1003);
+			this.WorkRecordRow6Col2.Multiline = true;
+			this.WorkRecordRow6Col2.Name = "GZJL62";
+			this.WorkRecordRow6Col2.Size = new System.Drawing.Size(226, 21);
+			this.WorkRecordRow6Col2.TabIndex = 66;
+			this.WorkRecordRow6Col2.Text = "";
+			// 
+			// WorkRecordRow5Col2
+			// 
+			this.WorkRecordRow5Col2.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow5Col2.Location = new System.Drawing.Point(192, 972);
+			this.WorkRecordRow5Col2.Multiline = true;
+			this.WorkRecordRow5Col2.Name = "GZJL52";
+			this.WorkRecordRow5Col2.Size = new System.Drawing.Size(226, 21);
+			this.WorkRecordRow5Col2.TabIndex = 58;
+			this.WorkRecordRow5Col2.Text = "";
+			// 
+			// WorkRecordRow4Col2
+			// 
+			this.WorkRecordRow4Col2.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow4Col2.Location = new System.Drawing.Point(192, 943);
+			this.WorkRecordRow4Col2.Multiline = true;
+			this.WorkRecordRow4Col2.Name = "GZJL42";
+			this.WorkRecordRow4Col2.Size = new System.Drawing.Size(226, 21);
+			this.WorkRecordRow4Col2.TabIndex = 54;
+			this.WorkRecordRow4Col2.Text = "";
+			// 
+			// WorkRecordRow3Col2
+			// 
+			this.WorkRecordRow3Col2.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow3Col2.Location = new System.Drawing.Point(192, 912);
+			this.WorkRecordRow3Col2.Multiline = true;
+			this.WorkRecordRow3Col2.Name = "GZJL32";
+			this.WorkRecordRow3Col2.Size = new System.Drawing.Size(226, 21);
+			this.WorkRecordRow3Col2.TabIndex = 50;
+			this.WorkRecordRow3Col2.Text = "";
+			// 
+			// WorkRecordRow2Col2
+			// 
+			this.WorkRecordRow2Col2.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow2Col2.Location = new System.Drawing.Point(192, 882);
+			this.WorkRecordRow2Col2.Multiline = true;
+			this.WorkRecordRow2Col2.Name = "GZJL22";
+			this.WorkRecordRow2Col2.Size = new System.Drawing.Size(226, 21);
+			this.WorkRecordRow2Col2.TabIndex = 46;
+			this.WorkRecordRow2Col2.Text = "";
+			// 
+			// WorkRecordRow1Col2
+			// 
+			this.WorkRecordRow1Col2.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow1Col2.Location = new System.Drawing.Point(192, 853);
+			this.WorkRecordRow1Col2.Multiline = true;
+			this.WorkRecordRow1Col2.Name = "GZJL12";
+			this.WorkRecordRow1Col2.Size = new System.Drawing.Size(226, 21);
+			this.WorkRecordRow1Col2.TabIndex = 42;
+			this.WorkRecordRow1Col2.Text = "";
+			// 
+			// WorkRecordRow7Col1
+			// 
+			this.WorkRecordRow7Col1.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow7Col1.Location = new System.Drawing.Point(50, 1033);
+			this.WorkRecordRow7Col1.MaxLength = 15;
+			this.WorkRecordRow7Col1.Name = "GZJL71";
+			this.WorkRecordRow7Col1.Size = new System.Drawing.Size(140, 21);
+			this.WorkRecordRow7Col1.TabIndex = 69;
+			this.WorkRecordRow7Col1.Text = "";
+			this.WorkRecordRow7Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.WorkRecordRow7Col1, "输入格式:1995.01-1996.05");
+			this.WorkRecordRow7Col1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GZJL11_KeyPress);
+			this.WorkRecordRow7Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
+			this.WorkRecordRow7Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
+			// 
+			// WorkRecordRow6Col1
+			// 
+			this.WorkRecordRow6Col1.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow6Col1.Location = new System.Drawing.Point(50, 1003);
+			this.WorkRecordRow6Col1.MaxLength = 15;
+			this.WorkRecordRow6Col1.Name = "GZJL61";
+			this.WorkRecordRow6Col1.Size = new System.Drawing.Size(140, 21);
+			this.WorkRecordRow6Col1.TabIndex = 65;
+			this.WorkRecordRow6Col1.Text = "";
+			this.WorkRecordRow6Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.WorkRecordRow6Col1, "输入格式:1995.01-1996.05");
+			this.WorkRecordRow6Col1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GZJL11_KeyPress);
+			this.WorkRecordRow6Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
+			this.WorkRecordRow6Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
+			// 
+			// WorkRecordRow4Col1
+			// 
+			this.WorkRecordRow4Col1.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow4Col1.Location = new System.Drawing.Point(50, 943);
+			this.WorkRecordRow4Col1.MaxLength = 15;
+			this.WorkRecordRow4Col1.Name = "GZJL41";
+			this.WorkRecordRow4Col1.Size = new System.Drawing.Size(140, 21);
+			this.WorkRecordRow4Col1.TabIndex = 53;
+			this.WorkRecordRow4Col1.Text = "";
+			this.WorkRecordRow4Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.WorkRecordRow4Col1, "输入格式:1995.01-1996.05");
+			this.WorkRecordRow4Col1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GZJL11_KeyPress);
+			this.WorkRecordRow4Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
+			this.WorkRecordRow4Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
+			// 
+			// WorkRecordRow5Col1
+			// 
+			this.WorkRecordRow5Col1.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow5Col1.Location = new System.Drawing.Point(50, 972);
+			this.WorkRecordRow5Col1.MaxLength = 15;
+			this.WorkRecordRow5Col1.Name = "GZJL51";
+			this.WorkRecordRow5Col1.Size = new System.Drawing.Size(140, 21);
+			this.WorkRecordRow5Col1.TabIndex = 57;
+			this.WorkRecordRow5Col1.Text = "";
+			this.WorkRecordRow5Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.WorkRecordRow5Col1, "输入格式:1995.01-1996.05");
+			this.WorkRecordRow5Col1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GZJL11_KeyPress);
+			this.WorkRecordRow5Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
+			this.WorkRecordRow5Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
+			// 
+			// WorkRecordRow3Col1
+			// 
+			this.WorkRecordRow3Col1.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow3Col1.Location = new System.Drawing.Point(50, 912);
+			this.WorkRecordRow3Col1.MaxLength = 15;
+			this.WorkRecordRow3Col1.Name = "GZJL31";
+			this.WorkRecordRow3Col1.Size = new System.Drawing.Size(140, 21);
+			this.WorkRecordRow3Col1.TabIndex = 49;
+			this.WorkRecordRow3Col1.Text = "";
+			this.WorkRecordRow3Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.WorkRecordRow3Col1, "输入格式:1995.01-1996.05");
+			this.WorkRecordRow3Col1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GZJL11_KeyPress);
+			this.WorkRecordRow3Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
+			this.WorkRecordRow3Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
+			// 
+			// WorkRecordRow2Col1
+			// 
+			this.WorkRecordRow2Col1.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow2Col1.Location = new System.Drawing.Point(50, 882);
+			this.WorkRecordRow2Col1.MaxLength = 15;
+			this.WorkRecordRow2Col1.Name = "GZJL21";
+			this.WorkRecordRow2Col1.Size = new System.Drawing.Size(140, 21);
+			this.WorkRecordRow2Col1.TabIndex = 45;
+			this.WorkRecordRow2Col1.Text = "";
+			this.WorkRecordRow2Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.WorkRecordRow2Col1, "输入格式:1995.01-1996.05");
+			this.WorkRecordRow2Col1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GZJL11_KeyPress);
+			this.WorkRecordRow2Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
+			this.WorkRecordRow2Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
+			// 
+			// WorkRecordRow1Col1
+			// 
+			this.WorkRecordRow1Col1.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkRecordRow1Col1.Location = new System.Drawing.Point(50, 853);
+			this.WorkRecordRow1Col1.MaxLength = 15;
+			this.WorkRecordRow1Col1.Name = "GZJL11";
+			this.WorkRecordRow1Col1.Size = new System.Drawing.Size(140, 21);
+			this.WorkRecordRow1Col1.TabIndex = 41;
+			this.WorkRecordRow1Col1.Text = "";
+			this.WorkRecordRow1Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.WorkRecordRow1Col1, "输入格式:1995.01-1996.05");
+			this.WorkRecordRow1Col1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GZJL11_KeyPress);
+			this.WorkRecordRow1Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
+			this.WorkRecordRow1Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
+			// 
+			// InspectionStatus
+			// 
+			this.InspectionStatus.AccessibleDescription = "奖惩情况";
+			this.InspectionStatus.BackColor = System.Drawing.Color.Aquamarine;
+			this.InspectionStatus.Location = new System.Drawing.Point(136, 639);
+			this.InspectionStatus.Multiline = true;
+			this.InspectionStatus.Name = "JCQK";
+			this.InspectionStatus.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.InspectionStatus.Size = new System.Drawing.Size(614, 147);
+			this.InspectionStatus.TabIndex = 40;
+			this.InspectionStatus.Text = "";
+			this.InspectionStatus.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// ContinuingEducation
+			// 
+			this.ContinuingEducation.AccessibleDescription = "留学进修情况";
+			this.ContinuingEducation.BackColor = System.Drawing.Color.Aquamarine;
+			this.ContinuingEducation.Location = new System.Drawing.Point(136, 486);
+			this.ContinuingEducation.Multiline = true;
+			this.ContinuingEducation.Name = "LXJX";
+			this.ContinuingEducation.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.ContinuingEducation.Size = new System.Drawing.Size(614, 147);
+			this.ContinuingEducation.TabIndex = 39;
+			this.ContinuingEducation.Text = "";
+			this.ContinuingEducation.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// GraduateEducationType12
+			// 
+			this.GraduateEducationType12.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateEducationType12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateEducationType12.Location = new System.Drawing.Point(680, 417);
+			this.GraduateEducationType12.Name = "BYJYLB12";
+			this.GraduateEducationType12.Size = new System.Drawing.Size(72, 20);
+			this.GraduateEducationType12.TabIndex = 30;
+			// 
+			// GraduateEducationType21
+			// 
+			this.GraduateEducationType21.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateEducationType21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateEducationType21.Items.AddRange(new object[] {
+														  "普通教育",
+														  "成人教育",
+														  "网络教育"});
+			this.GraduateEducationType21.Location = new System.Drawing.Point(680, 440);
+			this.GraduateEducationType21.Name = "BYJYLB21";
+			this.GraduateEducationType21.Size = new System.Drawing.Size(72, 20);
+			this.GraduateEducationType21.TabIndex = 37;
+			this.GraduateEducationType21.SelectedIndexChanged += new System.EventHandler(this.BYJYLB21_SelectedIndexChanged);
+			// 
+			// GraduateEducationType22
+			// 
+			this.GraduateEducationType22.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateEducationType22.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateEducationType22.Location = new System.Drawing.Point(680, 461);
+			this.GraduateEducationType22.Name = "BYJYLB22";
+			this.GraduateEducationType22.Size = new System.Drawing.Size(72, 20);
+			this.GraduateEducationType22.TabIndex = 38;
+			// 
+			// GraduateEducationType11
+			// 
+			this.GraduateEducationType11.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateEducationType11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateEducationType11.Items.AddRange(new object[] {
+														  "普通教育",
+														  "成人教育",
+														  "网络教育"});
+			this.GraduateEducationType11.Location = new System.Drawing.Point(680, 397);
+			this.GraduateEducationType11.Name = "BYJYLB11";
+			this.GraduateEducationType11.Size = new System.Drawing.Size(72, 20);
+			this.GraduateEducationType11.TabIndex = 29;
+			this.GraduateEducationType11.SelectedIndexChanged += new System.EventHandler(this.BYJYLB11_SelectedIndexChanged);
+			// 
+			// GraduateDegree2
+			// 
+			this.GraduateDegree2.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateDegree2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateDegree2.Items.AddRange(new object[] {
+													   "博士",
+													   "硕士",
+													   "学士",
+													   ""});
+			this.GraduateDegree2.Location = new System.Drawing.Point(620, 448);
+			this.GraduateDegree2.Name = "BYXW2";
+			this.GraduateDegree2.Size = new System.Drawing.Size(58, 20);
+			this.GraduateDegree2.TabIndex = 36;
+			// 
+			// GraduateDegree1
+			// 
+			this.GraduateDegree1.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateDegree1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateDegree1.Items.AddRange(new object[] {
+													   "博士",
+													   "硕士",
+													   "学士",
+													   ""});
+			this.GraduateDegree1.Location = new System.Drawing.Point(620, 408);
+			this.GraduateDegree1.Name = "BYXW1";
+			this.GraduateDegree1.Size = new System.Drawing.Size(58, 20);
+			this.GraduateDegree1.TabIndex = 28;
+			// 
+			// GraduateDiploma2
+			// 
+			this.GraduateDiploma2.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateDiploma2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateDiploma2.Items.AddRange(new object[] {
+													   "研究生",
+													   "本科",
+													   "大普",
+													   "专科",
+													   "其它"});
+			this.GraduateDiploma2.Location = new System.Drawing.Point(571, 448);
+			this.GraduateDiploma2.Name = "BYXL2";
+			this.GraduateDiploma2.Size = new System.Drawing.Size(48, 20);
+			this.GraduateDiploma2.TabIndex = 35;
+			// 
+			// GraduateDiploma1
+			// 
+			this.GraduateDiploma1.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateDiploma1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateDiploma1.Items.AddRange(new object[] {
+													   "研究生",
+													   "本科",
+													   "大普",
+													   "专科",
+													   "其它"});
+			this.GraduateDiploma1.Location = new System.Drawing.Point(571, 408);
+			this.GraduateDiploma1.Name = "BYXL1";
+			this.GraduateDiploma1.Size = new System.Drawing.Size(48, 20);
+			this.GraduateDiploma1.TabIndex = 27;
+			// 
+			// GraduateNature2
+			// 
+			this.GraduateNature2.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateNature2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateNature2.Items.AddRange(new object[] {
+													   "二年制",
+													   "2.5年",
+													   "三年制",
+													   "四年制",
+													   "五年制",
+													   "六年制",
+													   "七年制",
+													   "其它"});
+			this.GraduateNature2.Location = new System.Drawing.Point(511, 448);
+			this.GraduateNature2.Name = "BYXZ2";
+			this.GraduateNature2.Size = new System.Drawing.Size(58, 20);
+			this.GraduateNature2.TabIndex = 34;
+			// 
+			// GraduateNature1
+			// 
+			this.GraduateNature1.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateNature1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.GraduateNature1.Items.AddRange(new object[] {
+													   "二年制",
+													   "2.5年",
+													   "三年制",
+													   "四年制",
+													   "五年制",
+													   "六年制",
+													   "七年制",
+													   "其它"});
+			this.GraduateNature1.Location = new System.Drawing.Point(511, 408);
+			this.GraduateNature1.Name = "BYXZ1";
+			this.GraduateNature1.Size = new System.Drawing.Size(58, 20);
+			this.GraduateNature1.TabIndex = 26;
+			// 
+			// GraduateTime2
+			// 
+			this.GraduateTime2.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateTime2.Location = new System.Drawing.Point(426, 448);
+			this.GraduateTime2.MaxLength = 7;
+			this.GraduateTime2.Name = "BYSJ2";
+			this.GraduateTime2.Size = new System.Drawing.Size(82, 21);
+			this.GraduateTime2.TabIndex = 33;
+			this.GraduateTime2.Text = "";
+			this.toolTip1.SetToolTip(this.GraduateTime2, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.GraduateTime2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.GraduateTime2.Validated += new System.EventHandler(this.BYSJ2_Validated);
+			this.GraduateTime2.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// GraduateTime1
+			// 
+			this.GraduateTime1.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateTime1.Location = new System.Drawing.Point(426, 408);
+			this.GraduateTime1.MaxLength = 7;
+			this.GraduateTime1.Name = "BYSJ1";
+			this.GraduateTime1.Size = new System.Drawing.Size(82, 21);
+			this.GraduateTime1.TabIndex = 25;
+			this.GraduateTime1.Text = "";
+			this.toolTip1.SetToolTip(this.GraduateTime1, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.GraduateTime1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.GraduateTime1.Validated += new System.EventHandler(this.BYSJ1_Validated);
+			this.GraduateTime1.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// BYZY2
+			// 
+			this.BYZY2.BackColor = System.Drawing.Color.Aquamarine;
+			this.BYZY2.Location = new System.Drawing.Point(306, 448);
+			this.BYZY2.MaxLength = 30;
+			this.BYZY2.Name = "BYZY2";
+			this.BYZY2.Size = new System.Drawing.Size(118, 21);
+			this.BYZY2.TabIndex = 32;
+			this.BYZY2.Text = "";
+			// 
+			// BYZY1
+			// 
+			this.BYZY1.BackColor = System.Drawing.Color.Aquamarine;
+			this.BYZY1.Location = new System.Drawing.Point(306, 408);
+			this.BYZY1.MaxLength = 30;
+			this.BYZY1.Name = "BYZY1";
+			this.BYZY1.Size = new System.Drawing.Size(118, 21);
+			this.BYZY1.TabIndex = 24;
+			this.BYZY1.Text = "";
+			// 
+			// GraduateSchool2
+			// 
+			this.GraduateSchool2.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateSchool2.Location = new System.Drawing.Point(136, 448);
+			this.GraduateSchool2.MaxLength = 30;
+			this.GraduateSchool2.Name = "BYXX2";
+			this.GraduateSchool2.Size = new System.Drawing.Size(168, 21);
+			this.GraduateSchool2.TabIndex = 31;
+			this.GraduateSchool2.Text = "";
+			// 
+			// GraduateSchool1
+			// 
+			this.GraduateSchool1.BackColor = System.Drawing.Color.Aquamarine;
+			this.GraduateSchool1.Location = new System.Drawing.Point(136, 408);
+			this.GraduateSchool1.MaxLength = 30;
+			this.GraduateSchool1.Name = "BYXX1";
+			this.GraduateSchool1.Size = new System.Drawing.Size(168, 21);
+			this.GraduateSchool1.TabIndex = 23;
+			this.GraduateSchool1.Text = "";
+			// 
+			// PartyMemberCheck6
+			// 
+			this.PartyMemberCheck6.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyMemberCheck6.Location = new System.Drawing.Point(661, 332);
+			this.PartyMemberCheck6.Name = "SBHRZZG26";
+			this.PartyMemberCheck6.Size = new System.Drawing.Size(48, 16);
+			this.PartyMemberCheck6.TabIndex = 22;
+			this.PartyMemberCheck6.Tag = "66";
+			this.PartyMemberCheck6.Text = "退评";
+			this.PartyMemberCheck6.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			// 
+			// PartyMemberCheck5
+			// 
+			this.PartyMemberCheck5.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyMemberCheck5.Location = new System.Drawing.Point(619, 332);
+			this.PartyMemberCheck5.Name = "SBHRZZG25";
+			this.PartyMemberCheck5.Size = new System.Drawing.Size(48, 16);
+			this.PartyMemberCheck5.TabIndex = 21;
+			this.PartyMemberCheck5.Tag = "55";
+			this.PartyMemberCheck5.Text = "转评";
+			this.PartyMemberCheck5.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			// 
+			// PartyMemberCheck4
+			// 
+			this.PartyMemberCheck4.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyMemberCheck4.Location = new System.Drawing.Point(704, 332);
+			this.PartyMemberCheck4.Name = "SBHRZZG24";
+			this.PartyMemberCheck4.Size = new System.Drawing.Size(48, 16);
+			this.PartyMemberCheck4.TabIndex = 20;
+			this.PartyMemberCheck4.Tag = "44";
+			this.PartyMemberCheck4.Text = "选优";
+			this.PartyMemberCheck4.Visible = false;
+			this.PartyMemberCheck4.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			// 
+			// PartyMemberCheck3
+			// 
+			this.PartyMemberCheck3.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyMemberCheck3.Location = new System.Drawing.Point(703, 312);
+			this.PartyMemberCheck3.Name = "SBHRZZG23";
+			this.PartyMemberCheck3.Size = new System.Drawing.Size(48, 16);
+			this.PartyMemberCheck3.TabIndex = 19;
+			this.PartyMemberCheck3.Tag = "33";
+			this.PartyMemberCheck3.Text = "越级";
+			this.PartyMemberCheck3.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			// 
+			// PartyMemberCheck2
+			// 
+			this.PartyMemberCheck2.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyMemberCheck2.Location = new System.Drawing.Point(661, 312);
+			this.PartyMemberCheck2.Name = "SBHRZZG22";
+			this.PartyMemberCheck2.Size = new System.Drawing.Size(48, 16);
+			this.PartyMemberCheck2.TabIndex = 18;
+			this.PartyMemberCheck2.Tag = "22";
+			this.PartyMemberCheck2.Text = "破格";
+			this.PartyMemberCheck2.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			// 
+			// PartyMemberCheck1
+			// 
+			this.PartyMemberCheck1.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyMemberCheck1.Checked = true;
+			this.PartyMemberCheck1.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.PartyMemberCheck1.Location = new System.Drawing.Point(619, 312);
+			this.PartyMemberCheck1.Name = "SBHRZZG21";
+			this.PartyMemberCheck1.Size = new System.Drawing.Size(48, 16);
+			this.PartyMemberCheck1.TabIndex = 17;
+			this.PartyMemberCheck1.Tag = "11";
+			this.PartyMemberCheck1.Text = "正常";
+			this.PartyMemberCheck1.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			// 
+			// PartyMemberStatus
+			// 
+			this.PartyMemberStatus.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyMemberStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.PartyMemberStatus.Items.AddRange(new object[] {
+														  "研究员",
+														  "副研究员"});
+			this.PartyMemberStatus.Location = new System.Drawing.Point(620, 280);
+			this.PartyMemberStatus.Name = "SBHRZZG1";
+			this.PartyMemberStatus.Size = new System.Drawing.Size(131, 20);
+			this.PartyMemberStatus.TabIndex = 16;
+			// 
+			// CurrentTechnicalPostName
+			// 
+			this.CurrentTechnicalPostName.BackColor = System.Drawing.Color.Aquamarine;
+			this.CurrentTechnicalPostName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.CurrentTechnicalPostName.Location = new System.Drawing.Point(221, 278);
+			this.CurrentTechnicalPostName.Name = "XRZYJSZW_name";
+			this.CurrentTechnicalPostName.Size = new System.Drawing.Size(83, 20);
+			this.CurrentTechnicalPostName.TabIndex = 12;
+			// 
+			// HealthCondition
+			// 
+			this.HealthCondition.BackColor = System.Drawing.Color.Aquamarine;
+			this.HealthCondition.Location = new System.Drawing.Point(472, 224);
+			this.HealthCondition.Name = "STZK";
+			this.HealthCondition.Size = new System.Drawing.Size(131, 21);
+			this.HealthCondition.TabIndex = 11;
+			this.HealthCondition.Text = "";
+			this.HealthCondition.Visible = false;
+			// 
+			// WorkStartYears
+			// 
+			this.WorkStartYears.BackColor = System.Drawing.Color.Aquamarine;
+			this.WorkStartYears.Location = new System.Drawing.Point(621, 200);
+			this.WorkStartYears.MaxLength = 3;
+			this.WorkStartYears.Name = "CSGZNX";
+			this.WorkStartYears.Size = new System.Drawing.Size(130, 21);
+			this.WorkStartYears.TabIndex = 8;
+			this.WorkStartYears.Text = "";
+			this.WorkStartYears.Leave += new System.EventHandler(this.onlyNum);
+			// 
+			// ApprovalDate
+			// 
+			this.ApprovalDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApprovalDate.Location = new System.Drawing.Point(220, 326);
+			this.ApprovalDate.MaxLength = 7;
+			this.ApprovalDate.Name = "PRSJ";
+			this.ApprovalDate.Size = new System.Drawing.Size(84, 21);
+			this.ApprovalDate.TabIndex = 14;
+			this.ApprovalDate.Text = "";
+			this.toolTip1.SetToolTip(this.ApprovalDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.ApprovalDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.ApprovalDate.Validated += new System.EventHandler(this.PRSJ_Validated);
+			this.ApprovalDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// HireDate
+			// 
+			this.HireDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.HireDate.Location = new System.Drawing.Point(622, 240);
+			this.HireDate.MaxLength = 7;
+			this.HireDate.Name = "RZSJ";
+			this.HireDate.Size = new System.Drawing.Size(128, 21);
+			this.HireDate.TabIndex = 10;
+			this.HireDate.Text = "";
+			this.toolTip1.SetToolTip(this.HireDate, "输入格式:1995.01-1996.05");
+			this.HireDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.HireDate.Validated += new System.EventHandler(this.RZSJ_Validated);
+			this.HireDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// PartyJoinDate
+			// 
+			this.PartyJoinDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyJoinDate.Location = new System.Drawing.Point(220, 301);
+			this.PartyJoinDate.MaxLength = 7;
+			this.PartyJoinDate.Name = "ZGQRSJ";
+			this.PartyJoinDate.Size = new System.Drawing.Size(84, 21);
+			this.PartyJoinDate.TabIndex = 13;
+			this.PartyJoinDate.Text = "";
+			this.toolTip1.SetToolTip(this.PartyJoinDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.PartyJoinDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.PartyJoinDate.Validated += new System.EventHandler(this.ZGQRSJ_Validated);
+			this.PartyJoinDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// CurrentPosition
+			// 
+			this.CurrentPosition.BackColor = System.Drawing.Color.Aquamarine;
+			this.CurrentPosition.Location = new System.Drawing.Point(220, 240);
+			this.CurrentPosition.MaxLength = 40;
+			this.CurrentPosition.Name = "XRDZZW";
+			this.CurrentPosition.Size = new System.Drawing.Size(166, 21);
+			this.CurrentPosition.TabIndex = 9;
+			this.CurrentPosition.Text = "";
+			// 
+			// FirstWorkDate
+			// 
+			this.FirstWorkDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.FirstWorkDate.Location = new System.Drawing.Point(220, 202);
+			this.FirstWorkDate.MaxLength = 7;
+			this.FirstWorkDate.Name = "CJGZSJ";
+			this.FirstWorkDate.Size = new System.Drawing.Size(166, 21);
+			this.FirstWorkDate.TabIndex = 7;
+			this.FirstWorkDate.Text = "";
+			this.toolTip1.SetToolTip(this.FirstWorkDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.FirstWorkDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.FirstWorkDate.Validated += new System.EventHandler(this.CJGZSJ_Validated);
+			this.FirstWorkDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// DepartmentName
+			// 
+			this.DepartmentName.BackColor = System.Drawing.Color.Aquamarine;
+			this.DepartmentName.Location = new System.Drawing.Point(621, 176);
+			this.DepartmentName.MaxLength = 40;
+			this.DepartmentName.Name = "SZBM";
+			this.DepartmentName.Size = new System.Drawing.Size(130, 21);
+			this.DepartmentName.TabIndex = 6;
+			this.DepartmentName.Text = "";
+			// 
+			// BirthDate
+			// 
+			this.BirthDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.BirthDate.Location = new System.Drawing.Point(474, 176);
+			this.BirthDate.MaxLength = 7;
+			this.BirthDate.Name = "CSNY";
+			this.BirthDate.Size = new System.Drawing.Size(66, 21);
+			this.BirthDate.TabIndex = 5;
+			this.BirthDate.Text = "";
+			this.toolTip1.SetToolTip(this.BirthDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.BirthDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.BirthDate.Validated += new System.EventHandler(this.CSNY_Validated);
+			this.BirthDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// Gender
+			// 
+			this.Gender.BackColor = System.Drawing.Color.Aquamarine;
+			this.Gender.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.Gender.Items.AddRange(new object[] {
+													"男",
+													"女"});
+			this.Gender.Location = new System.Drawing.Point(332, 176);
+			this.Gender.Name = "XB";
+			this.Gender.Size = new System.Drawing.Size(56, 20);
+			this.Gender.TabIndex = 4;
+			// 
+			// XK_name
+			// 
+			this.XK_name.BackColor = System.Drawing.Color.Aquamarine;
+			this.XK_name.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.XK_name.Location = new System.Drawing.Point(395, 152);
+			this.XK_name.Name = "XK_name";
+			this.XK_name.Size = new System.Drawing.Size(136, 20);
+			this.XK_name.TabIndex = 1;
+			this.XK_name.Tag = "";
+			// 
+			// XX_name
+			// 
+			this.XX_name.BackColor = System.Drawing.Color.Aquamarine;
+			this.XX_name.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.XX_name.Location = new System.Drawing.Point(128, 152);
+			this.XX_name.Name = "XX_name";
+			this.XX_name.Size = new System.Drawing.Size(174, 20);
+			this.XX_name.TabIndex = 0;
+			this.XX_name.Tag = "";
+			// 
+			// FullName
+			// 
+			this.FullName.BackColor = System.Drawing.Color.Aquamarine;
+			this.FullName.Location = new System.Drawing.Point(122, 176);
+			this.FullName.MaxLength = 8;
+			this.FullName.Name = "XM";
+			this.FullName.Size = new System.Drawing.Size(96, 21);
+			this.FullName.TabIndex = 3;
+			this.FullName.Text = "";
+			this.FullName.TextChanged += new System.EventHandler(this.XM_TextChanged);
+			// 
+			// Major
+			// 
+			this.Major.BackColor = System.Drawing.Color.Aquamarine;
+			this.Major.Location = new System.Drawing.Point(608, 152);
+			this.Major.MaxLength = 20;
+			this.Major.Name = "ZY";
+			this.Major.Size = new System.Drawing.Size(133, 21);
+			this.Major.TabIndex = 2;
+			this.Major.Text = "";
+			this.Major.Visible = false;
+			// 
+			// pictureBox2
+			// 
+			this.pictureBox2.BackColor = System.Drawing.SystemColors.Window;
+			this.pictureBox2.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox2.Image")));
+			this.pictureBox2.Location = new System.Drawing.Point(16, 0);
+			this.pictureBox2.Name = "pictureBox2";
+			this.pictureBox2.Size = new System.Drawing.Size(16, 20);
+			this.pictureBox2.TabIndex = 90;
+			this.pictureBox2.TabStop = false;
+			this.pictureBox2.Tag = "3";
+			this.pictureBox2.Visible = false;
+			// 
+			// pictureBox3
+			// 
+			this.pictureBox3.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox3.Image")));
+			this.pictureBox3.Location = new System.Drawing.Point(120, 8);
+			this.pictureBox3.Name = "pictureBox3";
+			this.pictureBox3.Size = new System.Drawing.Size(80, 24);
+			this.pictureBox3.TabIndex = 97;
+			this.pictureBox3.TabStop = false;
+			this.pictureBox3.Visible = false;
+			this.pictureBox3.Click += new System.EventHandler(this.pictureBox3_Click);
+			// 
+			// pictureBox10
+			// 
+			this.pictureBox10.BackColor = System.Drawing.SystemColors.Window;
+			this.pictureBox10.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox10.Image")));
+			this.pictureBox10.Location = new System.Drawing.Point(96, 32);
+			this.pictureBox10.Name = "pictureBox10";
+			this.pictureBox10.Size = new System.Drawing.Size(74, 20);
+			this.pictureBox10.TabIndex = 95;
+			this.pictureBox10.TabStop = false;
+			this.pictureBox10.Tag = "3";
+			this.pictureBox10.Visible = false;
+			this.pictureBox10.Click += new System.EventHandler(this.btnexit_Click);
+			// 
+			// tabPage2
+			// 
+			this.tabPage2.AutoScroll = true;
+			this.tabPage2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage2.BackgroundImage")));
+			this.tabPage2.Controls.Add(this.OtherSkillCertificate3);
+			this.tabPage2.Controls.Add(this.OtherSkillCertificate2);
+			this.tabPage2.Controls.Add(this.OtherSkillCertificate1);
+			this.tabPage2.Controls.Add(this.PartyBranch33);
+			this.tabPage2.Controls.Add(this.PartyBranch23);
+			this.tabPage2.Controls.Add(this.PartyBranch13);
+			this.tabPage2.Controls.Add(this.PartyBranch32);
+			this.tabPage2.Controls.Add(this.PartyBranch22);
+			this.tabPage2.Controls.Add(this.PartyBranch12);
+			this.tabPage2.Controls.Add(this.PartyBranch31);
+			this.tabPage2.Controls.Add(this.PartyBranch21);
+			this.tabPage2.Controls.Add(this.PartyBranch11);
+			this.tabPage2.Location = new System.Drawing.Point(4, 21);
+			this.tabPage2.Name = "tabPage2";
+			this.tabPage2.Size = new System.Drawing.Size(769, 1175);
+			this.tabPage2.TabIndex = 1;
+			this.tabPage2.Text = "第二页";
+			this.tabPage2.Visible = false;
+			// 
+			// OtherSkillCertificate3
+			// 
+			this.OtherSkillCertificate3.AccessibleDescription = "其它主要成果3";
+			this.OtherSkillCertificate3.BackColor = System.Drawing.Color.Aquamarine;
+			this.OtherSkillCertificate3.Location = new System.Drawing.Point(426, 531);
+			this.OtherSkillCertificate3.Multiline = true;
+			this.OtherSkillCertificate3.Name = "QTZYCG3";
+			this.OtherSkillCertificate3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.OtherSkillCertificate3.Size = new System.Drawing.Size(325, 502);
+			this.OtherSkillCertificate3.TabIndex = 11;
+			this.OtherSkillCertificate3.Text = "";
+			this.OtherSkillCertificate3.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// OtherSkillCertificate2
+			// 
+			this.OtherSkillCertificate2.AccessibleDescription = "其它主要成果2";
+			this.OtherSkillCertificate2.BackColor = System.Drawing.Color.Aquamarine;
+			this.OtherSkillCertificate2.Location = new System.Drawing.Point(193, 531);
+			this.OtherSkillCertificate2.Multiline = true;
+			this.OtherSkillCertificate2.Name = "QTZYCG2";
+			this.OtherSkillCertificate2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.OtherSkillCertificate2.Size = new System.Drawing.Size(231, 502);
+			this.OtherSkillCertificate2.TabIndex = 10;
+			this.OtherSkillCertificate2.Text = "";
+			this.OtherSkillCertificate2.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// OtherSkillCertificate1
+			// 
+			this.OtherSkillCertificate1.AccessibleDescription = "其它主要成果1";
+			this.OtherSkillCertificate1.BackColor = System.Drawing.Color.Aquamarine;
+			this.OtherSkillCertificate1.Location = new System.Drawing.Point(51, 531);
+			this.OtherSkillCertificate1.Multiline = true;
+			this.OtherSkillCertificate1.Name = "QTZYCG1";
+			this.OtherSkillCertificate1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.OtherSkillCertificate1.Size = new System.Drawing.Size(138, 502);
+			this.OtherSkillCertificate1.TabIndex = 9;
+			this.OtherSkillCertificate1.Text = "";
+			this.OtherSkillCertificate1.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch33
+			// 
+			this.PartyBranch33.AccessibleDescription = "送审代表作3-3";
+			this.PartyBranch33.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch33.Location = new System.Drawing.Point(426, 432);
+			this.PartyBranch33.Multiline = true;
+			this.PartyBranch33.Name = "SSDBZ33";
+			this.PartyBranch33.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch33.Size = new System.Drawing.Size(324, 72);
+			this.PartyBranch33.TabIndex = 8;
+			this.PartyBranch33.Text = "";
+			this.PartyBranch33.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch23
+			// 
+			this.PartyBranch23.AccessibleDescription = "送审代表作2-3";
+			this.PartyBranch23.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch23.Location = new System.Drawing.Point(426, 341);
+			this.PartyBranch23.Multiline = true;
+			this.PartyBranch23.Name = "SSDBZ23";
+			this.PartyBranch23.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch23.Size = new System.Drawing.Size(324, 72);
+			this.PartyBranch23.TabIndex = 5;
+			this.PartyBranch23.Text = "";
+			this.PartyBranch23.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch13
+			// 
+			this.PartyBranch13.AccessibleDescription = "送审代表作1-3";
+			this.PartyBranch13.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch13.Location = new System.Drawing.Point(426, 256);
+			this.PartyBranch13.Multiline = true;
+			this.PartyBranch13.Name = "SSDBZ13";
+			this.PartyBranch13.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch13.Size = new System.Drawing.Size(324, 72);
+			this.PartyBranch13.TabIndex = 2;
+			this.PartyBranch13.Text = "";
+			this.PartyBranch13.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch32
+			// 
+			this.PartyBranch32.AccessibleDescription = "送审代表作3-2";
+			this.PartyBranch32.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch32.Location = new System.Drawing.Point(192, 432);
+			this.PartyBranch32.Multiline = true;
+			this.PartyBranch32.Name = "SSDBZ32";
+			this.PartyBranch32.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch32.Size = new System.Drawing.Size(232, 72);
+			this.PartyBranch32.TabIndex = 7;
+			this.PartyBranch32.Text = "";
+			this.PartyBranch32.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch22
+			// 
+			this.PartyBranch22.AccessibleDescription = "送审代表作2-2";
+			this.PartyBranch22.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch22.Location = new System.Drawing.Point(192, 341);
+			this.PartyBranch22.Multiline = true;
+			this.PartyBranch22.Name = "SSDBZ22";
+			this.PartyBranch22.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch22.Size = new System.Drawing.Size(232, 72);
+			this.PartyBranch22.TabIndex = 4;
+			this.PartyBranch22.Text = "";
+			this.PartyBranch22.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch12
+			// 
+			this.PartyBranch12.AccessibleDescription = "送审代表作1-2";
+			this.PartyBranch12.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch12.Location = new System.Drawing.Point(192, 256);
+			this.PartyBranch12.Multiline = true;
+			this.PartyBranch12.Name = "SSDBZ12";
+			this.PartyBranch12.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch12.Size = new System.Drawing.Size(232, 72);
+			this.PartyBranch12.TabIndex = 1;
+			this.PartyBranch12.Text = "";
+			this.PartyBranch12.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch31
+			// 
+			this.PartyBranch31.AccessibleDescription = "送审代表作3-1";
+			this.PartyBranch31.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch31.Location = new System.Drawing.Point(51, 432);
+			this.PartyBranch31.Multiline = true;
+			this.PartyBranch31.Name = "SSDBZ31";
+			this.PartyBranch31.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch31.Size = new System.Drawing.Size(138, 72);
+			this.PartyBranch31.TabIndex = 6;
+			this.PartyBranch31.Text = "";
+			this.PartyBranch31.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch21
+			// 
+			this.PartyBranch21.AccessibleDescription = "送审代表作2-1";
+			this.PartyBranch21.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch21.Location = new System.Drawing.Point(51, 341);
+			this.PartyBranch21.Multiline = true;
+			this.PartyBranch21.Name = "SSDBZ21";
+			this.PartyBranch21.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch21.Size = new System.Drawing.Size(138, 72);
+			this.PartyBranch21.TabIndex = 3;
+			this.PartyBranch21.Text = "";
+			this.PartyBranch21.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// PartyBranch11
+			// 
+			this.PartyBranch11.AccessibleDescription = "送审代表作1-1";
+			this.PartyBranch11.BackColor = System.Drawing.Color.Aquamarine;
+			this.PartyBranch11.Location = new System.Drawing.Point(51, 256);
+			this.PartyBranch11.Multiline = true;
+			this.PartyBranch11.Name = "SSDBZ11";
+			this.PartyBranch11.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PartyBranch11.Size = new System.Drawing.Size(138, 72);
+			this.PartyBranch11.TabIndex = 0;
+			this.PartyBranch11.Text = "";
+			this.PartyBranch11.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// tabPage3
+			// 
+			this.tabPage3.AutoScroll = true;
+			this.tabPage3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage3.BackgroundImage")));
+			this.tabPage3.Controls.Add(this.Expense3);
+			this.tabPage3.Controls.Add(this.Expense2);
+			this.tabPage3.Controls.Add(this.Expense1);
+			this.tabPage3.Controls.Add(this.lbl);
+			this.tabPage3.Controls.Add(this.ForeignLanguageProficiency2);
+			this.tabPage3.Controls.Add(this.ForeignLanguageScore2);
+			this.tabPage3.Controls.Add(this.Remarks);
+			this.tabPage3.Controls.Add(this.EvaluationInfo4);
+			this.tabPage3.Controls.Add(this.EvaluationInfo3);
+			this.tabPage3.Controls.Add(this.EvaluationInfo2);
+			this.tabPage3.Controls.Add(this.EvaluationInfo1);
+			this.tabPage3.Controls.Add(this.AnnualAssessment21);
+			this.tabPage3.Controls.Add(this.AnnualAssessment12);
+			this.tabPage3.Controls.Add(this.AnnualAssessment13);
+			this.tabPage3.Controls.Add(this.AnnualAssessment22);
+			this.tabPage3.Controls.Add(this.AnnualAssessment23);
+			this.tabPage3.Controls.Add(this.AnnualAssessment14);
+			this.tabPage3.Controls.Add(this.AnnualAssessment24);
+			this.tabPage3.Controls.Add(this.AnnualAssessment15);
+			this.tabPage3.Controls.Add(this.AnnualAssessment25);
+			this.tabPage3.Controls.Add(this.AnnualAssessment11);
+			this.tabPage3.Controls.Add(this.DepartmentReviewOpinion);
+			this.tabPage3.Controls.Add(this.ComputerLevelExam);
+			this.tabPage3.Controls.Add(this.ExamRecordDetail
+				);
+			this.tabPage3.Controls.Add(this.ComputerExamScore);
+			this.tabPage3.Controls.Add(this.ForeignLanguageProficiency);
+			this.tabPage3.Controls.Add(this.ForeignLanguageScore);
+			this.tabPage3.Controls.Add(this.ExamTime);
+			this.tabPage3.Controls.Add(this.InterviewRemark);
+			this.tabPage3.Location = new System.Drawing.Point(4, 21);
+			this.tabPage3.Name = "tabPage3";
+			this.tabPage3.Size = new System.Drawing.Size(769, 1175);
+			this.tabPage3.TabIndex = 2;
+			this.tabPage3.Text = "第三页";
+			this.tabPage3.Visible = false;
+			// 
+			// Expense3
+			// 
+			this.Expense3.AccessibleDescription = "附加页三";
+			this.Expense3.BackColor = System.Drawing.Color.Aquamarine;
+			this.Expense3.Location = new System.Drawing.Point(48, 68);
+			this.Expense3.Multiline = true;
+			this.Expense3.Name = "FY3";
+			this.Expense3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.Expense3.Size = new System.Drawing.Size(706, 980);
+			this.Expense3.TabIndex = 93;
+			this.Expense3.Text = "";
+			this.Expense3.Visible = false;
+			this.Expense3.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// Expense2
+			// 
+			this.Expense2.AccessibleDescription = "附加页二";
+			this.Expense2.BackColor = System.Drawing.Color.Aquamarine;
+			this.Expense2.Location = new System.Drawing.Point(48, 68);
+			this.Expense2.Multiline = true;
+			this.Expense2.Name = "FY2";
+			this.Expense2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.Expense2.Size = new System.Drawing.Size(706, 980);
+			this.Expense2.TabIndex = 92;
+			this.Expense2.Text = "";
+			this.Expense2.Visible = false;
+			this.Expense2.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// Expense1
+			// 
+			this.Expense1.AccessibleDescription = "附加页一";
+			this.Expense1.BackColor = System.Drawing.Color.Aquamarine;
+			this.Expense1.Location = new System.Drawing.Point(48, 68);
+			this.Expense1.Multiline = true;
+			this.Expense1.Name = "FY1";
+			this.Expense1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.Expense1.Size = new System.Drawing.Size(706, 980);
+			this.Expense1.TabIndex = 91;
+			this.Expense1.Text = "";
+			this.Expense1.Visible = false;
+			this.Expense1.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// lbl
+			// 
+			this.lbl.BackColor = System.Drawing.Color.White;
+			this.lbl.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.lbl.Location = new System.Drawing.Point(48, 40);
+			this.lbl.Name = "lbl";
+			this.lbl.TabIndex = 90;
+			this.lbl.Visible = false;
+			// 
+			// ForeignLanguageProficiency2
+			// 
+			this.ForeignLanguageProficiency2.BackColor = System.Drawing.Color.Aquamarine;
+			this.ForeignLanguageProficiency2.Location = new System.Drawing.Point(123, 112);
+			this.ForeignLanguageProficiency2.MaxLength = 10;
+			this.ForeignLanguageProficiency2.Name = "WYKSYZ2";
+			this.ForeignLanguageProficiency2.Size = new System.Drawing.Size(72, 21);
+			this.ForeignLanguageProficiency2.TabIndex = 89;
+			this.ForeignLanguageProficiency2.Text = "";
+			this.ForeignLanguageProficiency2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// ForeignLanguageScore2
+			// 
+			this.ForeignLanguageScore2.BackColor = System.Drawing.Color.Aquamarine;
+			this.ForeignLanguageScore2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.ForeignLanguageScore2.Items.AddRange(new object[] {
+													   "",
+													   "合格",
+													   "不合格"});
+			this.ForeignLanguageScore2.Location = new System.Drawing.Point(268, 112);
+			this.ForeignLanguageScore2.Name = "WYCJ2";
+			this.ForeignLanguageScore2.Size = new System.Drawing.Size(84, 20);
+			this.ForeignLanguageScore2.TabIndex = 88;
+			// 
+			// Remarks
+			// 
+			this.Remarks.AccessibleDescription = "备注";
+			this.Remarks.BackColor = System.Drawing.Color.Aquamarine;
+			this.Remarks.Location = new System.Drawing.Point(123, 916);
+			this.Remarks.Multiline = true;
+			this.Remarks.Name = "BZ";
+			this.Remarks.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.Remarks.Size = new System.Drawing.Size(628, 125);
+			this.Remarks.TabIndex = 22;
+			this.Remarks.Text = "";
+			this.Remarks.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// EvaluationInfo4
+			// 
+			this.EvaluationInfo4.BackColor = System.Drawing.Color.Aquamarine;
+			this.EvaluationInfo4.Location = new System.Drawing.Point(655, 873);
+			this.EvaluationInfo4.MaxLength = 4;
+			this.EvaluationInfo4.Name = "XXPS4";
+			this.EvaluationInfo4.Size = new System.Drawing.Size(96, 21);
+			this.EvaluationInfo4.TabIndex = 21;
+			this.EvaluationInfo4.Text = "";
+			this.EvaluationInfo4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.EvaluationInfo4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.XXPS1_KeyPress);
+			this.EvaluationInfo4.TextChanged += new System.EventHandler(this.CSGZNX_TextChanged);
+			this.EvaluationInfo4.Leave += new System.EventHandler(this.onlyNum);
+			// 
+			// EvaluationInfo3
+			// 
+			this.EvaluationInfo3.BackColor = System.Drawing.Color.Aquamarine;
+			this.EvaluationInfo3.Location = new System.Drawing.Point(461, 874);
+			this.EvaluationInfo3.MaxLength = 4;
+			this.EvaluationInfo3.Name = "XXPS3";
+			this.EvaluationInfo3.Size = new System.Drawing.Size(96, 21);
+			this.EvaluationInfo3.TabIndex = 20;
+			this.EvaluationInfo3.Text = "";
+			this.EvaluationInfo3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.EvaluationInfo3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.XXPS1_KeyPress);
+			this.EvaluationInfo3.TextChanged += new System.EventHandler(this.CSGZNX_TextChanged);
+			this.EvaluationInfo3.Leave += new System.EventHandler(this.onlyNum);
+			// 
+			// EvaluationInfo2
+			// 
+			this.EvaluationInfo2.BackColor = System.Drawing.Color.Aquamarine;
+			this.EvaluationInfo2.Location = new System.Drawing.Point(244, 873);
+			this.EvaluationInfo2.MaxLength = 4;
+			this.EvaluationInfo2.Name = "XXPS2";
+			this.EvaluationInfo2.Size = new System.Drawing.Size(120, 21);
+			this.EvaluationInfo2.TabIndex = 19;
+			this.EvaluationInfo2.Text = "";
+			this.EvaluationInfo2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.EvaluationInfo2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.XXPS1_KeyPress);
+			this.EvaluationInfo2.TextChanged += new System.EventHandler(this.CSGZNX_TextChanged);
+			this.EvaluationInfo2.Leave += new System.EventHandler(this.onlyNum);
+			// 
+			// EvaluationInfo1
+			// 
+			this.EvaluationInfo1.BackColor = System.Drawing.Color.Aquamarine;
+			this.EvaluationInfo1.Location = new System.Drawing.Point(123, 873);
+			this.EvaluationInfo1.MaxLength = 4;
+			this.EvaluationInfo1.Name = "XXPS1";
+			this.EvaluationInfo1.Size = new System.Drawing.Size(120, 21);
+			this.EvaluationInfo1.TabIndex = 18;
+			this.EvaluationInfo1.Text = "";
+			this.EvaluationInfo1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.EvaluationInfo1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.XXPS1_KeyPress);
+			this.EvaluationInfo1.TextChanged += new System.EventHandler(this.CSGZNX_TextChanged);
+			this.EvaluationInfo1.Leave += new System.EventHandler(this.onlyNum);
+			// 
+			// AnnualAssessment21
+			// 
+			this.AnnualAssessment21.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment21.Location = new System.Drawing.Point(268, 776);
+			this.AnnualAssessment21.MaxLength = 8;
+			this.AnnualAssessment21.Name = "NZKH21";
+			this.AnnualAssessment21.Size = new System.Drawing.Size(96, 21);
+			this.AnnualAssessment21.TabIndex = 13;
+			this.AnnualAssessment21.Text = "";
+			this.AnnualAssessment21.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment12
+			// 
+			this.AnnualAssessment12.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment12.Location = new System.Drawing.Point(366, 736);
+			this.AnnualAssessment12.MaxLength = 9;
+			this.AnnualAssessment12.Name = "NZKH12";
+			this.AnnualAssessment12.Size = new System.Drawing.Size(94, 21);
+			this.AnnualAssessment12.TabIndex = 9;
+			this.AnnualAssessment12.Text = "";
+			this.AnnualAssessment12.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment13
+			// 
+			this.AnnualAssessment13.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment13.Location = new System.Drawing.Point(461, 736);
+			this.AnnualAssessment13.MaxLength = 9;
+			this.AnnualAssessment13.Name = "NZKH13";
+			this.AnnualAssessment13.Size = new System.Drawing.Size(96, 21);
+			this.AnnualAssessment13.TabIndex = 10;
+			this.AnnualAssessment13.Text = "";
+			this.AnnualAssessment13.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment22
+			// 
+			this.AnnualAssessment22.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment22.Location = new System.Drawing.Point(366, 776);
+			this.AnnualAssessment22.MaxLength = 8;
+			this.AnnualAssessment22.Name = "NZKH22";
+			this.AnnualAssessment22.Size = new System.Drawing.Size(94, 21);
+			this.AnnualAssessment22.TabIndex = 14;
+			this.AnnualAssessment22.Text = "";
+			this.AnnualAssessment22.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment23
+			// 
+			this.AnnualAssessment23.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment23.Location = new System.Drawing.Point(461, 776);
+			this.AnnualAssessment23.MaxLength = 8;
+			this.AnnualAssessment23.Name = "NZKH23";
+			this.AnnualAssessment23.Size = new System.Drawing.Size(96, 21);
+			this.AnnualAssessment23.TabIndex = 15;
+			this.AnnualAssessment23.Text = "";
+			this.AnnualAssessment23.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment14
+			// 
+			this.AnnualAssessment14.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment14.Location = new System.Drawing.Point(560, 736);
+			this.AnnualAssessment14.MaxLength = 9;
+			this.AnnualAssessment14.Name = "NZKH14";
+			this.AnnualAssessment14.Size = new System.Drawing.Size(94, 21);
+			this.AnnualAssessment14.TabIndex = 11;
+			this.AnnualAssessment14.Text = "";
+			this.AnnualAssessment14.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment24
+			// 
+			this.AnnualAssessment24.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment24.Location = new System.Drawing.Point(560, 776);
+			this.AnnualAssessment24.MaxLength = 8;
+			this.AnnualAssessment24.Name = "NZKH24";
+			this.AnnualAssessment24.Size = new System.Drawing.Size(94, 21);
+			this.AnnualAssessment24.TabIndex = 16;
+			this.AnnualAssessment24.Text = "";
+			this.AnnualAssessment24.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment15
+			// 
+			this.AnnualAssessment15.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment15.Location = new System.Drawing.Point(655, 736);
+			this.AnnualAssessment15.MaxLength = 9;
+			this.AnnualAssessment15.Name = "NZKH15";
+			this.AnnualAssessment15.Size = new System.Drawing.Size(96, 21);
+			this.AnnualAssessment15.TabIndex = 12;
+			this.AnnualAssessment15.Text = "";
+			this.AnnualAssessment15.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment25
+			// 
+			this.AnnualAssessment25.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment25.Location = new System.Drawing.Point(655, 776);
+			this.AnnualAssessment25.MaxLength = 8;
+			this.AnnualAssessment25.Name = "NZKH25";
+			this.AnnualAssessment25.Size = new System.Drawing.Size(96, 21);
+			this.AnnualAssessment25.TabIndex = 17;
+			this.AnnualAssessment25.Text = "";
+			this.AnnualAssessment25.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// AnnualAssessment11
+			// 
+			this.AnnualAssessment11.BackColor = System.Drawing.Color.Aquamarine;
+			this.AnnualAssessment11.Location = new System.Drawing.Point(268, 736);
+			this.AnnualAssessment11.MaxLength = 9;
+			this.AnnualAssessment11.Name = "NZKH11";
+			this.AnnualAssessment11.Size = new System.Drawing.Size(96, 21);
+			this.AnnualAssessment11.TabIndex = 8;
+			this.AnnualAssessment11.Text = "";
+			this.AnnualAssessment11.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// DepartmentReviewOpinion
+			// 
+			this.DepartmentReviewOpinion.AccessibleDescription = "部门考评意见";
+			this.DepartmentReviewOpinion.BackColor = System.Drawing.Color.Aquamarine;
+			this.DepartmentReviewOpinion.Location = new System.Drawing.Point(123, 256);
+			this.DepartmentReviewOpinion.Multiline = true;
+			this.DepartmentReviewOpinion.Name = "BMKPYJ";
+			this.DepartmentReviewOpinion.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.DepartmentReviewOpinion.Size = new System.Drawing.Size(628, 471);
+			this.DepartmentReviewOpinion.TabIndex = 7;
+			this.DepartmentReviewOpinion.Text = "";
+			this.DepartmentReviewOpinion.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// ComputerLevelExam
+			// 
+			this.ComputerLevelExam.AccessibleDescription = "计算机考试成绩";
+			this.ComputerLevelExam.BackColor = System.Drawing.Color.Aquamarine;
+			this.ComputerLevelExam.Location = new System.Drawing.Point(268, 201);
+			this.ComputerLevelExam.Multiline = true;
+			this.ComputerLevelExam.Name = "JSJDJKS";
+			this.ComputerLevelExam.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.ComputerLevelExam.Size = new System.Drawing.Size(316, 48);
+			this.ComputerLevelExam.TabIndex = 5;
+			this.ComputerLevelExam.Text = "";
+			this.ComputerLevelExam.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// ExamRecordDetail
+			// 
+			this.ExamRecordDetail.AccessibleDescription = "高等管理考试免试理由";
+			this.ExamRecordDetail.BackColor = System.Drawing.Color.Aquamarine;
+			this.ExamRecordDetail.Location = new System.Drawing.Point(268, 143);
+			this.ExamRecordDetail.Multiline = true;
+			this.ExamRecordDetail.Name = "GDJYGLJC";
+			this.ExamRecordDetail.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.ExamRecordDetail.Size = new System.Drawing.Size(483, 48);
+			this.ExamRecordDetail.TabIndex = 4;
+			this.ExamRecordDetail.Text = "";
+			this.ExamRecordDetail.Validated += new System.EventHandler(this.textBoxLenLimit);
+			// 
+			// ComputerExamScore
+			// 
+			this.ComputerExamScore.BackColor = System.Drawing.Color.Aquamarine;
+			this.ComputerExamScore.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.ComputerExamScore.Items.AddRange(new object[] {
+													   "合格",
+													   "优秀",
+													   "不合格"});
+			this.ComputerExamScore.Location = new System.Drawing.Point(656, 216);
+			this.ComputerExamScore.Name = "JSJCJ";
+			this.ComputerExamScore.Size = new System.Drawing.Size(96, 20);
+			this.ComputerExamScore.TabIndex = 6;
+			// 
+			// ForeignLanguageProficiency
+			// 
+			this.ForeignLanguageProficiency.BackColor = System.Drawing.Color.Aquamarine;
+			this.ForeignLanguageProficiency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.ForeignLanguageProficiency.Items.AddRange(new object[] {
+														"英语",
+														"法语",
+														"德语",
+														"俄语",
+														"日语",
+														"古汉文",
+														"医古文",
+														"其它"});
+			this.ForeignLanguageProficiency.Location = new System.Drawing.Point(123, 78);
+			this.ForeignLanguageProficiency.Name = "WYKSYZ";
+			this.ForeignLanguageProficiency.Size = new System.Drawing.Size(74, 20);
+			this.ForeignLanguageProficiency.TabIndex = 0;
+			// 
+			// ForeignLanguageScore
+			// 
+			this.ForeignLanguageScore.BackColor = System.Drawing.Color.Aquamarine;
+			this.ForeignLanguageScore.Location = new System.Drawing.Point(269, 78);
+			this.ForeignLanguageScore.MaxLength = 5;
+			this.ForeignLanguageScore.Name = "WYCJ";
+			this.ForeignLanguageScore.Size = new System.Drawing.Size(82, 21);
+			this.ForeignLanguageScore.TabIndex = 1;
+			this.ForeignLanguageScore.Text = "";
+			this.ForeignLanguageScore.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.ForeignLanguageScore.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.ForeignLanguageScore.Validating += new System.ComponentModel.CancelEventHandler(this.WYCJ_Validating);
+			this.ForeignLanguageScore.Validated += new System.EventHandler(this.WYCJ_Validated);
+			this.ForeignLanguageScore.TextChanged += new System.EventHandler(this.WYCJ_TextChanged);
+			this.ForeignLanguageScore.Leave += new System.EventHandler(this.onlyNum);
+			// 
+			// ExamTime
+			// 
+			this.ExamTime.BackColor = System.Drawing.Color.Aquamarine;
+			this.ExamTime.Location = new System.Drawing.Point(432, 91);
+			this.ExamTime.MaxLength = 7;
+			this.ExamTime.Name = "KSSJ";
+			this.ExamTime.Size = new System.Drawing.Size(74, 21);
+			this.ExamTime.TabIndex = 2;
+			this.ExamTime.Text = "";
+			this.ExamTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.ExamTime, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.ExamTime.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.ExamTime.Validated += new System.EventHandler(this.KSSJ_Validated);
+			this.ExamTime.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			// 
+			// InterviewRemark
+			// 
+			this.InterviewRemark.BackColor = System.Drawing.Color.Aquamarine;
+			this.InterviewRemark.Location = new System.Drawing.Point(587, 72);
+			this.InterviewRemark.MaxLength = 60;
+			this.InterviewRemark.Multiline = true;
+			this.InterviewRemark.Name = "MSYY";
+			this.InterviewRemark.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.InterviewRemark.Size = new System.Drawing.Size(164, 64);
+			this.InterviewRemark.TabIndex = 3;
+			this.InterviewRemark.Text = "";
+			this.InterviewRemark.Validating += new System.ComponentModel.CancelEventHandler(this.WYCJ_Validating);
+			// 
+			// pictureBox7
+			// 
+			this.pictureBox7.BackColor = System.Drawing.SystemColors.Window;
+			this.pictureBox7.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox7.Image")));
+			this.pictureBox7.Location = new System.Drawing.Point(496, 8);
+			this.pictureBox7.Name = "pictureBox7";
+			this.pictureBox7.Size = new System.Drawing.Size(74, 20);
+			this.pictureBox7.TabIndex = 96;
+			this.pictureBox7.TabStop = false;
+			this.pictureBox7.Tag = "4";
+			this.pictureBox7.Click += new System.EventHandler(this.btnnext1_Click);
+			// 
+			// GoButton
+			// 
+			this.GoButton.Image = ((System.Drawing.Image)(resources.GetObject("btngo.Image")));
+			this.GoButton.Location = new System.Drawing.Point(200, 8);
+			this.GoButton.Name = "btngo";
+			this.GoButton.Size = new System.Drawing.Size(51, 20);
+			this.GoButton.TabIndex = 94;
+			this.GoButton.TabStop = false;
+			this.GoButton.Visible = false;
+			this.GoButton.Click += new System.EventHandler(this.btngo_Click);
+			// 
+			// ExpenseButton3
+			// 
+			this.ExpenseButton3.Image = ((System.Drawing.Image)(resources.GetObject("btnfy3.Image")));
+			this.ExpenseButton3.Location = new System.Drawing.Point(144, 8);
+			this.ExpenseButton3.Name = "btnfy3";
+			this.ExpenseButton3.Size = new System.Drawing.Size(51, 20);
+			this.ExpenseButton3.TabIndex = 93;
+			this.ExpenseButton3.TabStop = false;
+			this.ExpenseButton3.Click += new System.EventHandler(this.btnfy3_Click);
+			// 
+			// ExpenseButton2
+			// 
+			this.ExpenseButton2.Image = ((System.Drawing.Image)(resources.GetObject("btnfy2.Image")));
+			this.ExpenseButton2.Location = new System.Drawing.Point(88, 8);
+			this.ExpenseButton2.Name = "btnfy2";
+			this.ExpenseButton2.Size = new System.Drawing.Size(51, 20);
+			this.ExpenseButton2.TabIndex = 92;
+			this.ExpenseButton2.TabStop = false;
+			this.ExpenseButton2.Click += new System.EventHandler(this.btnfy2_Click);
+			// 
+			// ExpenseButton1
+			// 
+			this.ExpenseButton1.Image = ((System.Drawing.Image)(resources.GetObject("btnfy1.Image")));
+			this.ExpenseButton1.Location = new System.Drawing.Point(32, 8);
+			this.ExpenseButton1.Name = "btnfy1";
+			this.ExpenseButton1.Size = new System.Drawing.Size(51, 20);
+			this.ExpenseButton1.TabIndex = 91;
+			this.ExpenseButton1.TabStop = false;
+			this.ExpenseButton1.Click += new System.EventHandler(this.btnfy1_Click);
+			// 
+			// pictureBox1
+			// 
+			this.pictureBox1.BackColor = System.Drawing.SystemColors.Window;
+			this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+			this.pictureBox1.Location = new System.Drawing.Point(416, 8);
+			this.pictureBox1.Name = "pictureBox1";
+			this.pictureBox1.Size = new System.Drawing.Size(72, 20);
+			this.pictureBox1.TabIndex = 89;
+			this.pictureBox1.TabStop = false;
+			this.pictureBox1.Tag = "3";
+			this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+			// 
+			// button1
+			// 
+			this.button1.BackColor = System.Drawing.SystemColors.Control;
+			this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
+			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.button1.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.button1.Location = new System.Drawing.Point(608, 8);
+			this.button1.Name = "button1";
+			this.button1.Size = new System.Drawing.Size(71, 20);
+			this.button1.TabIndex = 97;
+			this.button1.Click += new System.EventHandler(this.pictureBox3_Click);
+			// 
+			// button3
+			// 
+			this.button3.BackColor = System.Drawing.SystemColors.Control;
+			this.button3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button3.BackgroundImage")));
+			this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.button3.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.button3.Location = new System.Drawing.Point(688, 8);
+			this.button3.Name = "button3";
+			this.button3.Size = new System.Drawing.Size(71, 20);
+			this.button3.TabIndex = 98;
+			this.button3.Click += new System.EventHandler(this.btnexit_Click);
+			// 
+			// ResumeForm3
+			// 
+			this.AutoScale = false;
+			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
+			this.ClientSize = new System.Drawing.Size(770, 567);
+			this.Controls.Add(this.button3);
+			this.Controls.Add(this.button1);
+			this.Controls.Add(this.pictureBox7);
+			this.Controls.Add(this.GoButton);
+			this.Controls.Add(this.ExpenseButton3);
+			this.Controls.Add(this.ExpenseButton2);
+			this.Controls.Add(this.ExpenseButton1);
+			this.Controls.Add(this.pictureBox1);
+			this.Controls.Add(this.panel1);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "Rstb3";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "职称评审系统--社会科学（教育管理）人员高级职务简明表";
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.Rstb1_Closing);
+			this.Load += new System.EventHandler(this.Rstb3_Load);
+			this.panel1.ResumeLayout(false);
+			this.tabControl1.ResumeLayout(false);
+			this.tabPage1.ResumeLayout(false);
+			this.tabPage2.ResumeLayout(false);
+			this.tabPage3.ResumeLayout(false);
+			this.ResumeLayout(false);
+
 		}
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-}
+	}
 }
