@@ -17,9 +17,9 @@ namespace SYSTEMRS
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.tabControl1 = new System.Windows.Forms.TabControl();
 			this.tabPage1 = new System.Windows.Forms.TabPage();
-			this.SocialInsuranceBox23 = new System.Windows.Forms.CheckBox();
-			this.SocialInsuranceBox25 = new System.Windows.Forms.CheckBox();
-			this.SocialInsuranceBox24 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck23 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck25 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck24 = new System.Windows.Forms.CheckBox();
 			this.ForeignLanguageScore2 = new System.Windows.Forms.ComboBox();
 			this.ForeignLanguageExamLanguage2 = new System.Windows.Forms.TextBox();
 			this.AppointmentDate2 = new System.Windows.Forms.TextBox();
@@ -29,8 +29,8 @@ namespace SYSTEMRS
 			this.pwid = new System.Windows.Forms.Label();
 			this.AppointmentDate = new System.Windows.Forms.TextBox();
 			this.StaffConfirmDate = new System.Windows.Forms.TextBox();
-			this.MinorLanguage = new System.Windows.Forms.TextBox();
-			this.StartTime = new System.Windows.Forms.TextBox();
+			this.ExemptionReason = new System.Windows.Forms.TextBox();
+			this.ExamDate = new System.Windows.Forms.TextBox();
 			this.ForeignLanguageScore = new System.Windows.Forms.TextBox();
 			this.ForeignLanguageExamLanguage = new System.Windows.Forms.ComboBox();
 			this.TeachingWorkRecord445 = new System.Windows.Forms.TextBox();
@@ -83,10 +83,10 @@ namespace SYSTEMRS
 			this.BYZY1 = new System.Windows.Forms.TextBox();
 			this.GraduateSchool2 = new System.Windows.Forms.TextBox();
 			this.GraduateSchool1 = new System.Windows.Forms.TextBox();
-			this.SocialInsuranceBox26 = new System.Windows.Forms.CheckBox();
-			this.SocialInsuranceBox22 = new System.Windows.Forms.CheckBox();
-			this.SocialInsuranceBox21 = new System.Windows.Forms.CheckBox();
-			this.SocialInsuranceSelect = new System.Windows.Forms.ComboBox();
+			this.ApplicationTypeCheck26 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck22 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck21 = new System.Windows.Forms.CheckBox();
+			this.AppliedQualification = new System.Windows.Forms.ComboBox();
 			this.CurrentTechnicalPositionName = new System.Windows.Forms.ComboBox();
 			this.Major = new System.Windows.Forms.TextBox();
 			this.XK_name = new System.Windows.Forms.ComboBox();
@@ -183,9 +183,9 @@ namespace SYSTEMRS
 			this.ResearchWorkRecord11 = new System.Windows.Forms.TextBox();
 			this.tabPage5 = new System.Windows.Forms.TabPage();
 			this.StatusLabel = new System.Windows.Forms.Label();
-			this.Expense3 = new System.Windows.Forms.TextBox();
-			this.Expense2 = new System.Windows.Forms.TextBox();
-			this.Expense1 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage3 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage2 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage1 = new System.Windows.Forms.TextBox();
 			this.Remarks = new System.Windows.Forms.TextBox();
 			this.StudyReview4 = new System.Windows.Forms.TextBox();
 			this.StudyReview3 = new System.Windows.Forms.TextBox();
@@ -210,7 +210,7 @@ namespace SYSTEMRS
 			this.AnnualAssessment24 = new System.Windows.Forms.TextBox();
 			this.AnnualAssessment11 = new System.Windows.Forms.TextBox();
 			this.TeachingResearch = new System.Windows.Forms.TextBox();
-			this.StudyExperience = new System.Windows.Forms.TextBox();
+			this.PoliticalAssessment = new System.Windows.Forms.TextBox();
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
 			this.GoButton = new System.Windows.Forms.PictureBox();
 			this.ExpenseButton3 = new System.Windows.Forms.PictureBox();
@@ -258,9 +258,9 @@ namespace SYSTEMRS
 			// 
 			this.tabPage1.AutoScroll = true;
 			this.tabPage1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage1.BackgroundImage")));
-			this.tabPage1.Controls.Add(this.SocialInsuranceBox23);
-			this.tabPage1.Controls.Add(this.SocialInsuranceBox25);
-			this.tabPage1.Controls.Add(this.SocialInsuranceBox24);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck23);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck25);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck24);
 			this.tabPage1.Controls.Add(this.ForeignLanguageScore2);
 			this.tabPage1.Controls.Add(this.ForeignLanguageExamLanguage2);
 			this.tabPage1.Controls.Add(this.AppointmentDate2);
@@ -270,8 +270,8 @@ namespace SYSTEMRS
 			this.tabPage1.Controls.Add(this.pwid);
 			this.tabPage1.Controls.Add(this.AppointmentDate);
 			this.tabPage1.Controls.Add(this.StaffConfirmDate);
-			this.tabPage1.Controls.Add(this.MinorLanguage);
-			this.tabPage1.Controls.Add(this.StartTime);
+			this.tabPage1.Controls.Add(this.ExemptionReason);
+			this.tabPage1.Controls.Add(this.ExamDate);
 			this.tabPage1.Controls.Add(this.ForeignLanguageScore);
 			this.tabPage1.Controls.Add(this.ForeignLanguageExamLanguage);
 			this.tabPage1.Controls.Add(this.TeachingWorkRecord445);
@@ -324,10 +324,10 @@ namespace SYSTEMRS
 			this.tabPage1.Controls.Add(this.BYZY1);
 			this.tabPage1.Controls.Add(this.GraduateSchool2);
 			this.tabPage1.Controls.Add(this.GraduateSchool1);
-			this.tabPage1.Controls.Add(this.SocialInsuranceBox26);
-			this.tabPage1.Controls.Add(this.SocialInsuranceBox22);
-			this.tabPage1.Controls.Add(this.SocialInsuranceBox21);
-			this.tabPage1.Controls.Add(this.SocialInsuranceSelect);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck26);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck22);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck21);
+			this.tabPage1.Controls.Add(this.AppliedQualification);
 			this.tabPage1.Controls.Add(this.CurrentTechnicalPositionName);
 			this.tabPage1.Controls.Add(this.Major);
 			this.tabPage1.Controls.Add(this.XK_name);
@@ -349,39 +349,39 @@ namespace SYSTEMRS
 			this.tabPage1.Text = "第一页";
 			this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);
 			// 
-			// SocialInsuranceBox23
+			// ApplicationTypeCheck23
 			// 
-			this.SocialInsuranceBox23.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialInsuranceBox23.Location = new System.Drawing.Point(688, 312);
-			this.SocialInsuranceBox23.Name = "SBHRZZG23";
-			this.SocialInsuranceBox23.Size = new System.Drawing.Size(48, 16);
-			this.SocialInsuranceBox23.TabIndex = 20;
-			this.SocialInsuranceBox23.Tag = "33";
-			this.SocialInsuranceBox23.Text = "越级";
-			this.SocialInsuranceBox23.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck23.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck23.Location = new System.Drawing.Point(688, 312);
+			this.ApplicationTypeCheck23.Name = "SBHRZZG23";
+			this.ApplicationTypeCheck23.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck23.TabIndex = 20;
+			this.ApplicationTypeCheck23.Tag = "33";
+			this.ApplicationTypeCheck23.Text = "越级";
+			this.ApplicationTypeCheck23.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialInsuranceBox25
+			// ApplicationTypeCheck25
 			// 
-			this.SocialInsuranceBox25.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialInsuranceBox25.Location = new System.Drawing.Point(592, 336);
-			this.SocialInsuranceBox25.Name = "SBHRZZG25";
-			this.SocialInsuranceBox25.Size = new System.Drawing.Size(48, 16);
-			this.SocialInsuranceBox25.TabIndex = 21;
-			this.SocialInsuranceBox25.Tag = "55";
-			this.SocialInsuranceBox25.Text = "转评";
-			this.SocialInsuranceBox25.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck25.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck25.Location = new System.Drawing.Point(592, 336);
+			this.ApplicationTypeCheck25.Name = "SBHRZZG25";
+			this.ApplicationTypeCheck25.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck25.TabIndex = 21;
+			this.ApplicationTypeCheck25.Tag = "55";
+			this.ApplicationTypeCheck25.Text = "转评";
+			this.ApplicationTypeCheck25.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialInsuranceBox24
+			// ApplicationTypeCheck24
 			// 
-			this.SocialInsuranceBox24.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialInsuranceBox24.Location = new System.Drawing.Point(688, 336);
-			this.SocialInsuranceBox24.Name = "SBHRZZG24";
-			this.SocialInsuranceBox24.Size = new System.Drawing.Size(48, 16);
-			this.SocialInsuranceBox24.TabIndex = 23;
-			this.SocialInsuranceBox24.Tag = "44";
-			this.SocialInsuranceBox24.Text = "选优";
-			this.SocialInsuranceBox24.Visible = false;
-			this.SocialInsuranceBox24.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck24.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck24.Location = new System.Drawing.Point(688, 336);
+			this.ApplicationTypeCheck24.Name = "SBHRZZG24";
+			this.ApplicationTypeCheck24.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck24.TabIndex = 23;
+			this.ApplicationTypeCheck24.Tag = "44";
+			this.ApplicationTypeCheck24.Text = "选优";
+			this.ApplicationTypeCheck24.Visible = false;
+			this.ApplicationTypeCheck24.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
 			// ForeignLanguageScore2
 			// 
@@ -483,33 +483,33 @@ namespace SYSTEMRS
 			this.StaffConfirmDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
 			this.StaffConfirmDate.Validated += new System.EventHandler(this.ZGQRSJ_Validated);
 			// 
-			// MinorLanguage
+			// ExemptionReason
 			// 
-			this.MinorLanguage.BackColor = System.Drawing.Color.Aquamarine;
-			this.MinorLanguage.Location = new System.Drawing.Point(588, 994);
-			this.MinorLanguage.MaxLength = 60;
-			this.MinorLanguage.Multiline = true;
-			this.MinorLanguage.Name = "MSYY";
-			this.MinorLanguage.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.MinorLanguage.Size = new System.Drawing.Size(152, 64);
-			this.MinorLanguage.TabIndex = 79;
-			this.MinorLanguage.Text = "";
-			this.MinorLanguage.Validating += new System.ComponentModel.CancelEventHandler(this.WYCJ_Validating);
+			this.ExemptionReason.BackColor = System.Drawing.Color.Aquamarine;
+			this.ExemptionReason.Location = new System.Drawing.Point(588, 994);
+			this.ExemptionReason.MaxLength = 60;
+			this.ExemptionReason.Multiline = true;
+			this.ExemptionReason.Name = "MSYY";
+			this.ExemptionReason.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.ExemptionReason.Size = new System.Drawing.Size(152, 64);
+			this.ExemptionReason.TabIndex = 79;
+			this.ExemptionReason.Text = "";
+			this.ExemptionReason.Validating += new System.ComponentModel.CancelEventHandler(this.WYCJ_Validating);
 			// 
-			// StartTime
+			// ExamDate
 			// 
-			this.StartTime.BackColor = System.Drawing.Color.Aquamarine;
-			this.StartTime.Location = new System.Drawing.Point(431, 1016);
-			this.StartTime.MaxLength = 7;
-			this.StartTime.Name = "KSSJ";
-			this.StartTime.Size = new System.Drawing.Size(74, 21);
-			this.StartTime.TabIndex = 78;
-			this.StartTime.Text = "";
-			this.StartTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.toolTip1.SetToolTip(this.StartTime, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
-			this.StartTime.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
-			this.StartTime.Validated += new System.EventHandler(this.KSSJ_Validated);
-			this.StartTime.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			this.ExamDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.ExamDate.Location = new System.Drawing.Point(431, 1016);
+			this.ExamDate.MaxLength = 7;
+			this.ExamDate.Name = "KSSJ";
+			this.ExamDate.Size = new System.Drawing.Size(74, 21);
+			this.ExamDate.TabIndex = 78;
+			this.ExamDate.Text = "";
+			this.ExamDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip1.SetToolTip(this.ExamDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.ExamDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.ExamDate.Validated += new System.EventHandler(this.KSSJ_Validated);
+			this.ExamDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
 			// 
 			// ForeignLanguageScore
 			// 
@@ -1150,49 +1150,49 @@ namespace SYSTEMRS
 			this.GraduateSchool1.TabIndex = 24;
 			this.GraduateSchool1.Text = "";
 			// 
-			// SocialInsuranceBox26
+			// ApplicationTypeCheck26
 			// 
-			this.SocialInsuranceBox26.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialInsuranceBox26.Location = new System.Drawing.Point(642, 336);
-			this.SocialInsuranceBox26.Name = "SBHRZZG26";
-			this.SocialInsuranceBox26.Size = new System.Drawing.Size(48, 16);
-			this.SocialInsuranceBox26.TabIndex = 22;
-			this.SocialInsuranceBox26.Tag = "66";
-			this.SocialInsuranceBox26.Text = "退评";
-			this.SocialInsuranceBox26.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck26.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck26.Location = new System.Drawing.Point(642, 336);
+			this.ApplicationTypeCheck26.Name = "SBHRZZG26";
+			this.ApplicationTypeCheck26.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck26.TabIndex = 22;
+			this.ApplicationTypeCheck26.Tag = "66";
+			this.ApplicationTypeCheck26.Text = "退评";
+			this.ApplicationTypeCheck26.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialInsuranceBox22
+			// ApplicationTypeCheck22
 			// 
-			this.SocialInsuranceBox22.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialInsuranceBox22.Location = new System.Drawing.Point(642, 312);
-			this.SocialInsuranceBox22.Name = "SBHRZZG22";
-			this.SocialInsuranceBox22.Size = new System.Drawing.Size(48, 16);
-			this.SocialInsuranceBox22.TabIndex = 19;
-			this.SocialInsuranceBox22.Tag = "22";
-			this.SocialInsuranceBox22.Text = "破格";
-			this.SocialInsuranceBox22.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck22.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck22.Location = new System.Drawing.Point(642, 312);
+			this.ApplicationTypeCheck22.Name = "SBHRZZG22";
+			this.ApplicationTypeCheck22.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck22.TabIndex = 19;
+			this.ApplicationTypeCheck22.Tag = "22";
+			this.ApplicationTypeCheck22.Text = "破格";
+			this.ApplicationTypeCheck22.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialInsuranceBox21
+			// ApplicationTypeCheck21
 			// 
-			this.SocialInsuranceBox21.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialInsuranceBox21.Checked = true;
-			this.SocialInsuranceBox21.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.SocialInsuranceBox21.Location = new System.Drawing.Point(592, 312);
-			this.SocialInsuranceBox21.Name = "SBHRZZG21";
-			this.SocialInsuranceBox21.Size = new System.Drawing.Size(48, 16);
-			this.SocialInsuranceBox21.TabIndex = 18;
-			this.SocialInsuranceBox21.Tag = "11";
-			this.SocialInsuranceBox21.Text = "正常";
-			this.SocialInsuranceBox21.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck21.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck21.Checked = true;
+			this.ApplicationTypeCheck21.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.ApplicationTypeCheck21.Location = new System.Drawing.Point(592, 312);
+			this.ApplicationTypeCheck21.Name = "SBHRZZG21";
+			this.ApplicationTypeCheck21.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck21.TabIndex = 18;
+			this.ApplicationTypeCheck21.Tag = "11";
+			this.ApplicationTypeCheck21.Text = "正常";
+			this.ApplicationTypeCheck21.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialInsuranceSelect
+			// AppliedQualification
 			// 
-			this.SocialInsuranceSelect.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialInsuranceSelect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.SocialInsuranceSelect.Location = new System.Drawing.Point(591, 279);
-			this.SocialInsuranceSelect.Name = "SBHRZZG1";
-			this.SocialInsuranceSelect.Size = new System.Drawing.Size(150, 20);
-			this.SocialInsuranceSelect.TabIndex = 17;
+			this.AppliedQualification.BackColor = System.Drawing.Color.Aquamarine;
+			this.AppliedQualification.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.AppliedQualification.Location = new System.Drawing.Point(591, 279);
+			this.AppliedQualification.Name = "SBHRZZG1";
+			this.AppliedQualification.Size = new System.Drawing.Size(150, 20);
+			this.AppliedQualification.TabIndex = 17;
 			// 
 			// CurrentTechnicalPositionName
 			// 
@@ -2370,9 +2370,9 @@ namespace SYSTEMRS
 			// 
 			this.tabPage5.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage5.BackgroundImage")));
 			this.tabPage5.Controls.Add(this.StatusLabel);
-			this.tabPage5.Controls.Add(this.Expense3);
-			this.tabPage5.Controls.Add(this.Expense2);
-			this.tabPage5.Controls.Add(this.Expense1);
+			this.tabPage5.Controls.Add(this.AttachmentPage3);
+			this.tabPage5.Controls.Add(this.AttachmentPage2);
+			this.tabPage5.Controls.Add(this.AttachmentPage1);
 			this.tabPage5.Controls.Add(this.Remarks);
 			this.tabPage5.Controls.Add(this.StudyReview4);
 			this.tabPage5.Controls.Add(this.StudyReview3);
@@ -2397,7 +2397,7 @@ namespace SYSTEMRS
 			this.tabPage5.Controls.Add(this.AnnualAssessment24);
 			this.tabPage5.Controls.Add(this.AnnualAssessment11);
 			this.tabPage5.Controls.Add(this.TeachingResearch);
-			this.tabPage5.Controls.Add(this.StudyExperience);
+			this.tabPage5.Controls.Add(this.PoliticalAssessment);
 			this.tabPage5.Location = new System.Drawing.Point(4, 21);
 			this.tabPage5.Name = "tabPage5";
 			this.tabPage5.Size = new System.Drawing.Size(765, 1175);
@@ -2414,47 +2414,47 @@ namespace SYSTEMRS
 			this.StatusLabel.TabIndex = 32;
 			this.StatusLabel.Visible = false;
 			// 
-			// Expense3
+			// AttachmentPage3
 			// 
-			this.Expense3.AccessibleDescription = "附页三";
-			this.Expense3.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense3.Location = new System.Drawing.Point(48, 68);
-			this.Expense3.Multiline = true;
-			this.Expense3.Name = "FY3";
-			this.Expense3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense3.Size = new System.Drawing.Size(696, 988);
-			this.Expense3.TabIndex = 31;
-			this.Expense3.Text = "";
-			this.Expense3.Visible = false;
-			this.Expense3.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage3.AccessibleDescription = "附页三";
+			this.AttachmentPage3.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage3.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage3.Multiline = true;
+			this.AttachmentPage3.Name = "FY3";
+			this.AttachmentPage3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage3.Size = new System.Drawing.Size(696, 988);
+			this.AttachmentPage3.TabIndex = 31;
+			this.AttachmentPage3.Text = "";
+			this.AttachmentPage3.Visible = false;
+			this.AttachmentPage3.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// Expense2
+			// AttachmentPage2
 			// 
-			this.Expense2.AccessibleDescription = "附页二";
-			this.Expense2.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense2.Location = new System.Drawing.Point(48, 68);
-			this.Expense2.Multiline = true;
-			this.Expense2.Name = "FY2";
-			this.Expense2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense2.Size = new System.Drawing.Size(696, 988);
-			this.Expense2.TabIndex = 30;
-			this.Expense2.Text = "";
-			this.Expense2.Visible = false;
-			this.Expense2.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage2.AccessibleDescription = "附页二";
+			this.AttachmentPage2.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage2.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage2.Multiline = true;
+			this.AttachmentPage2.Name = "FY2";
+			this.AttachmentPage2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage2.Size = new System.Drawing.Size(696, 988);
+			this.AttachmentPage2.TabIndex = 30;
+			this.AttachmentPage2.Text = "";
+			this.AttachmentPage2.Visible = false;
+			this.AttachmentPage2.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// Expense1
+			// AttachmentPage1
 			// 
-			this.Expense1.AccessibleDescription = "附页一";
-			this.Expense1.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense1.Location = new System.Drawing.Point(48, 68);
-			this.Expense1.Multiline = true;
-			this.Expense1.Name = "FY1";
-			this.Expense1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense1.Size = new System.Drawing.Size(696, 988);
-			this.Expense1.TabIndex = 29;
-			this.Expense1.Text = "";
-			this.Expense1.Visible = false;
-			this.Expense1.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage1.AccessibleDescription = "附页一";
+			this.AttachmentPage1.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage1.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage1.Multiline = true;
+			this.AttachmentPage1.Name = "FY1";
+			this.AttachmentPage1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage1.Size = new System.Drawing.Size(696, 988);
+			this.AttachmentPage1.TabIndex = 29;
+			this.AttachmentPage1.Text = "";
+			this.AttachmentPage1.Visible = false;
+			this.AttachmentPage1.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
 			// Remarks
 			// 
@@ -2749,18 +2749,18 @@ namespace SYSTEMRS
 			this.TeachingResearch.Text = "";
 			this.TeachingResearch.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// StudyExperience
+			// PoliticalAssessment
 			// 
-			this.StudyExperience.AccessibleDescription = "思想政治考核";
-			this.StudyExperience.BackColor = System.Drawing.Color.Aquamarine;
-			this.StudyExperience.Location = new System.Drawing.Point(127, 72);
-			this.StudyExperience.Multiline = true;
-			this.StudyExperience.Name = "SXZZ";
-			this.StudyExperience.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.StudyExperience.Size = new System.Drawing.Size(612, 276);
-			this.StudyExperience.TabIndex = 0;
-			this.StudyExperience.Text = "";
-			this.StudyExperience.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.PoliticalAssessment.AccessibleDescription = "思想政治考核";
+			this.PoliticalAssessment.BackColor = System.Drawing.Color.Aquamarine;
+			this.PoliticalAssessment.Location = new System.Drawing.Point(127, 72);
+			this.PoliticalAssessment.Multiline = true;
+			this.PoliticalAssessment.Name = "SXZZ";
+			this.PoliticalAssessment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PoliticalAssessment.Size = new System.Drawing.Size(612, 276);
+			this.PoliticalAssessment.TabIndex = 0;
+			this.PoliticalAssessment.Text = "";
+			this.PoliticalAssessment.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
 			// GoButton
 			// 

@@ -9,7 +9,7 @@ namespace SYSTEMRS
 		private void Rstb1_Load(object sender, System.EventArgs e)
 		{
 			dataBase.fillLists(this);
-			dataBase.fillcombo(SocialInsuranceSelect, "select sbhrzzg1 from sbhrzzg");
+			dataBase.fillcombo(AppliedQualification, "select sbhrzzg1 from sbhrzzg");
 			if (endyear.Text.Length != 4)//修改:读入申报文件中的数据
 				pageHelper.fillForm(this, new DBCommon(endyear.Text).gettable("select * from rstb").Rows[0]);
 		}
@@ -167,7 +167,7 @@ namespace SYSTEMRS
 
 		private void WYCJ_Validating(object sender, CancelEventArgs e)
 		{
-			pageHelper.checkScoreOrReason(this, (TextBox)sender, ForeignLanguageScore, MinorLanguage);
+			pageHelper.checkScoreOrReason(this, (TextBox)sender, ForeignLanguageScore, ExemptionReason);
 		}
 
 		//姓名、签名不含空格
@@ -243,8 +243,8 @@ namespace SYSTEMRS
 
 		private void SBHRZZG21_CheckedChanged(object sender, System.EventArgs e)
 		{
-			pageHelper.sbhrzzgChanged((CheckBox)sender, SocialInsuranceBox21, SocialInsuranceBox22, SocialInsuranceBox23, SocialInsuranceBox24, SocialInsuranceBox25, SocialInsuranceBox26);
-			socialInsuranceText = GetSBHRZZG2();
+			pageHelper.sbhrzzgChanged((CheckBox)sender, ApplicationTypeCheck21, ApplicationTypeCheck22, ApplicationTypeCheck23, ApplicationTypeCheck24, ApplicationTypeCheck25, ApplicationTypeCheck26);
+			ApplicationTypeText = GetSBHRZZG2();
 		}
 
 		/// <summary>

@@ -12,9 +12,9 @@ namespace SYSTEMRS
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.CheckBox SocialInsuranceBox23;
-        private System.Windows.Forms.CheckBox SocialInsuranceBox25;
-        private System.Windows.Forms.CheckBox SocialInsuranceBox24;
+        private System.Windows.Forms.CheckBox ApplicationTypeCheck23;
+        private System.Windows.Forms.CheckBox ApplicationTypeCheck25;
+        private System.Windows.Forms.CheckBox ApplicationTypeCheck24;
 
         private System.Windows.Forms.ComboBox ForeignLanguageScore2;
         private System.Windows.Forms.TextBox ForeignLanguageExamLanguage2;
@@ -26,8 +26,8 @@ namespace SYSTEMRS
 
         private System.Windows.Forms.TextBox AppointmentDate;
         private System.Windows.Forms.TextBox StaffConfirmDate;
-        private System.Windows.Forms.TextBox MinorLanguage;
-        private System.Windows.Forms.TextBox StartTime;
+        private System.Windows.Forms.TextBox ExemptionReason;
+        private System.Windows.Forms.TextBox ExamDate;
         private System.Windows.Forms.TextBox ForeignLanguageScore;
         private System.Windows.Forms.ComboBox ForeignLanguageExamLanguage;
         private System.Windows.Forms.TextBox TeachingWorkRecord445;
@@ -81,10 +81,10 @@ namespace SYSTEMRS
         private System.Windows.Forms.TextBox GraduateSchool2;
         private System.Windows.Forms.TextBox GraduateSchool1;
 
-        private System.Windows.Forms.CheckBox SocialInsuranceBox26;
-        private System.Windows.Forms.CheckBox SocialInsuranceBox22;
-        private System.Windows.Forms.CheckBox SocialInsuranceBox21;
-        private System.Windows.Forms.ComboBox SocialInsuranceSelect;
+        private System.Windows.Forms.CheckBox ApplicationTypeCheck26;
+        private System.Windows.Forms.CheckBox ApplicationTypeCheck22;
+        private System.Windows.Forms.CheckBox ApplicationTypeCheck21;
+        private System.Windows.Forms.ComboBox AppliedQualification;
         private System.Windows.Forms.ComboBox CurrentTechnicalPositionName;
 
 
@@ -185,9 +185,9 @@ namespace SYSTEMRS
         private System.Windows.Forms.TextBox ResearchWorkRecord11;
         private System.Windows.Forms.TabPage tabPage5;
         private System.Windows.Forms.Label StatusLabel;
-        private System.Windows.Forms.TextBox Expense3;
-        private System.Windows.Forms.TextBox Expense2;
-        private System.Windows.Forms.TextBox Expense1;
+        private System.Windows.Forms.TextBox AttachmentPage3;
+        private System.Windows.Forms.TextBox AttachmentPage2;
+        private System.Windows.Forms.TextBox AttachmentPage1;
         private System.Windows.Forms.TextBox Remarks;
         private System.Windows.Forms.TextBox StudyReview4;
         private System.Windows.Forms.TextBox StudyReview3;
@@ -213,7 +213,7 @@ namespace SYSTEMRS
         private System.Windows.Forms.TextBox AnnualAssessment24;
         private System.Windows.Forms.TextBox AnnualAssessment11;
         private System.Windows.Forms.TextBox TeachingResearch;
-        private System.Windows.Forms.TextBox StudyExperience;
+        private System.Windows.Forms.TextBox PoliticalAssessment;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.PictureBox ExpenseButton3;
         private System.Windows.Forms.PictureBox ExpenseButton2;
@@ -239,7 +239,7 @@ namespace SYSTEMRS
         DBCommon dataBase = new DBCommon();
         PageCommon pageHelper = new PageCommon();
 
-        public string socialInsuranceText = "";
+        public string ApplicationTypeText = "";
         public ResumeForm(string pwid, string endyear)
         {
             InitializeComponent();
