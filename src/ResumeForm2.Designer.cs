@@ -24,26 +24,26 @@ namespace SYSTEMRS
 			this.ForeignLanguageScore2 = new System.Windows.Forms.ComboBox();
 			this.ForeignLanguageType2 = new System.Windows.Forms.TextBox();
 			this.JobTitle2 = new System.Windows.Forms.ComboBox();
-			this.PartyJoinDate2 = new System.Windows.Forms.TextBox();
+			this.AppointmentDate2 = new System.Windows.Forms.TextBox();
 			this.ConfirmDate2 = new System.Windows.Forms.TextBox();
 			this.endyear = new System.Windows.Forms.Label();
 			this.pwid = new System.Windows.Forms.Label();
-			this.PartyJoinDate = new System.Windows.Forms.TextBox();
+			this.AppointmentDate = new System.Windows.Forms.TextBox();
 			this.ConfirmDate = new System.Windows.Forms.TextBox();
 			this.ExemptionReason = new System.Windows.Forms.TextBox();
 			this.ExamDate = new System.Windows.Forms.TextBox();
 			this.ForeignLanguageScore = new System.Windows.Forms.TextBox();
 			this.ForeignLanguageType = new System.Windows.Forms.ComboBox();
-			this.WorkExperience = new System.Windows.Forms.TextBox();
-			this.WorkExperience4 = new System.Windows.Forms.TextBox();
-			this.WorkExperience2 = new System.Windows.Forms.TextBox();
-			this.WorkExperience3 = new System.Windows.Forms.TextBox();
-			this.WorkExperience5 = new System.Windows.Forms.TextBox();
+			this.LabWorkRecord = new System.Windows.Forms.TextBox();
+			this.Workload4 = new System.Windows.Forms.TextBox();
+			this.Workload2 = new System.Windows.Forms.TextBox();
+			this.Workload3 = new System.Windows.Forms.TextBox();
+			this.Workload5 = new System.Windows.Forms.TextBox();
 			this.StudyYears3 = new System.Windows.Forms.TextBox();
 			this.StudyYears4 = new System.Windows.Forms.TextBox();
 			this.StudyYears5 = new System.Windows.Forms.TextBox();
 			this.StudyYears2 = new System.Windows.Forms.TextBox();
-			this.WorkExperience1 = new System.Windows.Forms.TextBox();
+			this.Workload1 = new System.Windows.Forms.TextBox();
 			this.StudyYears1 = new System.Windows.Forms.TextBox();
 			this.ContinuingEducation = new System.Windows.Forms.TextBox();
 			this.GraduationCategory21 = new System.Windows.Forms.ComboBox();
@@ -62,13 +62,13 @@ namespace SYSTEMRS
 			this.BYZY1 = new System.Windows.Forms.TextBox();
 			this.School2 = new System.Windows.Forms.TextBox();
 			this.GraduationSchool = new System.Windows.Forms.TextBox();
-			this.SocialOrgCheck24 = new System.Windows.Forms.CheckBox();
-			this.SocialOrgCheck25 = new System.Windows.Forms.CheckBox();
-			this.SocialOrgCheck26 = new System.Windows.Forms.CheckBox();
-			this.SocialOrgCheck22 = new System.Windows.Forms.CheckBox();
-			this.SocialOrgCheck23 = new System.Windows.Forms.CheckBox();
-			this.SocialOrgCheck21 = new System.Windows.Forms.CheckBox();
-			this.SocialOrgType = new System.Windows.Forms.ComboBox();
+			this.ApplicationTypeCheck24 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck25 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck26 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck22 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck23 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck21 = new System.Windows.Forms.CheckBox();
+			this.AppliedQualification = new System.Windows.Forms.ComboBox();
 			this.JobTitleName = new System.Windows.Forms.ComboBox();
 			this.Major = new System.Windows.Forms.TextBox();
 			this.XK_name = new System.Windows.Forms.ComboBox();
@@ -165,9 +165,9 @@ namespace SYSTEMRS
 			this.ResearchWork13 = new System.Windows.Forms.TextBox();
 			this.ResearchWork11 = new System.Windows.Forms.TextBox();
 			this.tabPage5 = new System.Windows.Forms.TabPage();
-			this.Expense3 = new System.Windows.Forms.TextBox();
-			this.Expense2 = new System.Windows.Forms.TextBox();
-			this.Expense1 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage3 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage2 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage1 = new System.Windows.Forms.TextBox();
 			this.Caption = new System.Windows.Forms.Label();
 			this.Remarks = new System.Windows.Forms.TextBox();
 			this.EvaluationOpinion4 = new System.Windows.Forms.TextBox();
@@ -193,7 +193,7 @@ namespace SYSTEMRS
 			this.AnnualAssessment24 = new System.Windows.Forms.TextBox();
 			this.AnnualAssessment11 = new System.Windows.Forms.TextBox();
 			this.TeachingResearch = new System.Windows.Forms.TextBox();
-			this.AcademicPublications = new System.Windows.Forms.TextBox();
+			this.PoliticalAssessment = new System.Windows.Forms.TextBox();
 			this.pictureBox7 = new System.Windows.Forms.PictureBox();
 			this.GoButton = new System.Windows.Forms.PictureBox();
 			this.ExpenseButton3 = new System.Windows.Forms.PictureBox();
@@ -243,26 +243,26 @@ namespace SYSTEMRS
 			this.tabPage1.Controls.Add(this.ForeignLanguageScore2);
 			this.tabPage1.Controls.Add(this.ForeignLanguageType2);
 			this.tabPage1.Controls.Add(this.JobTitle2);
-			this.tabPage1.Controls.Add(this.PartyJoinDate2);
+			this.tabPage1.Controls.Add(this.AppointmentDate2);
 			this.tabPage1.Controls.Add(this.ConfirmDate2);
 			this.tabPage1.Controls.Add(this.endyear);
 			this.tabPage1.Controls.Add(this.pwid);
-			this.tabPage1.Controls.Add(this.PartyJoinDate);
+			this.tabPage1.Controls.Add(this.AppointmentDate);
 			this.tabPage1.Controls.Add(this.ConfirmDate);
 			this.tabPage1.Controls.Add(this.ExemptionReason);
 			this.tabPage1.Controls.Add(this.ExamDate);
 			this.tabPage1.Controls.Add(this.ForeignLanguageScore);
 			this.tabPage1.Controls.Add(this.ForeignLanguageType);
-			this.tabPage1.Controls.Add(this.WorkExperience);
-			this.tabPage1.Controls.Add(this.WorkExperience4);
-			this.tabPage1.Controls.Add(this.WorkExperience2);
-			this.tabPage1.Controls.Add(this.WorkExperience3);
-			this.tabPage1.Controls.Add(this.WorkExperience5);
+			this.tabPage1.Controls.Add(this.LabWorkRecord);
+			this.tabPage1.Controls.Add(this.Workload4);
+			this.tabPage1.Controls.Add(this.Workload2);
+			this.tabPage1.Controls.Add(this.Workload3);
+			this.tabPage1.Controls.Add(this.Workload5);
 			this.tabPage1.Controls.Add(this.StudyYears3);
 			this.tabPage1.Controls.Add(this.StudyYears4);
 			this.tabPage1.Controls.Add(this.StudyYears5);
 			this.tabPage1.Controls.Add(this.StudyYears2);
-			this.tabPage1.Controls.Add(this.WorkExperience1);
+			this.tabPage1.Controls.Add(this.Workload1);
 			this.tabPage1.Controls.Add(this.StudyYears1);
 			this.tabPage1.Controls.Add(this.ContinuingEducation);
 			this.tabPage1.Controls.Add(this.GraduationCategory21);
@@ -281,13 +281,13 @@ namespace SYSTEMRS
 			this.tabPage1.Controls.Add(this.BYZY1);
 			this.tabPage1.Controls.Add(this.School2);
 			this.tabPage1.Controls.Add(this.GraduationSchool);
-			this.tabPage1.Controls.Add(this.SocialOrgCheck24);
-			this.tabPage1.Controls.Add(this.SocialOrgCheck25);
-			this.tabPage1.Controls.Add(this.SocialOrgCheck26);
-			this.tabPage1.Controls.Add(this.SocialOrgCheck22);
-			this.tabPage1.Controls.Add(this.SocialOrgCheck23);
-			this.tabPage1.Controls.Add(this.SocialOrgCheck21);
-			this.tabPage1.Controls.Add(this.SocialOrgType);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck24);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck25);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck26);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck22);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck23);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck21);
+			this.tabPage1.Controls.Add(this.AppliedQualification);
 			this.tabPage1.Controls.Add(this.JobTitleName);
 			this.tabPage1.Controls.Add(this.Major);
 			this.tabPage1.Controls.Add(this.XK_name);
@@ -342,19 +342,19 @@ namespace SYSTEMRS
 			this.JobTitle2.Size = new System.Drawing.Size(88, 20);
 			this.JobTitle2.TabIndex = 89;
 			// 
-			// PartyJoinDate2
+			// AppointmentDate2
 			// 
-			this.PartyJoinDate2.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyJoinDate2.Location = new System.Drawing.Point(264, 336);
-			this.PartyJoinDate2.MaxLength = 7;
-			this.PartyJoinDate2.Name = "PRSJ2";
-			this.PartyJoinDate2.Size = new System.Drawing.Size(88, 21);
-			this.PartyJoinDate2.TabIndex = 88;
-			this.PartyJoinDate2.Text = "";
-			this.toolTip1.SetToolTip(this.PartyJoinDate2, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
-			this.PartyJoinDate2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
-			this.PartyJoinDate2.Validated += new System.EventHandler(this.PRSJ_Validated);
-			this.PartyJoinDate2.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			this.AppointmentDate2.BackColor = System.Drawing.Color.Aquamarine;
+			this.AppointmentDate2.Location = new System.Drawing.Point(264, 336);
+			this.AppointmentDate2.MaxLength = 7;
+			this.AppointmentDate2.Name = "PRSJ2";
+			this.AppointmentDate2.Size = new System.Drawing.Size(88, 21);
+			this.AppointmentDate2.TabIndex = 88;
+			this.AppointmentDate2.Text = "";
+			this.toolTip1.SetToolTip(this.AppointmentDate2, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.AppointmentDate2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.AppointmentDate2.Validated += new System.EventHandler(this.PRSJ_Validated);
+			this.AppointmentDate2.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
 			// 
 			// ConfirmDate2
 			// 
@@ -386,19 +386,19 @@ namespace SYSTEMRS
 			this.pwid.TabIndex = 81;
 			this.pwid.Visible = false;
 			// 
-			// PartyJoinDate
+			// AppointmentDate
 			// 
-			this.PartyJoinDate.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyJoinDate.Location = new System.Drawing.Point(184, 336);
-			this.PartyJoinDate.MaxLength = 7;
-			this.PartyJoinDate.Name = "PRSJ";
-			this.PartyJoinDate.Size = new System.Drawing.Size(76, 21);
-			this.PartyJoinDate.TabIndex = 13;
-			this.PartyJoinDate.Text = "";
-			this.toolTip1.SetToolTip(this.PartyJoinDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
-			this.PartyJoinDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
-			this.PartyJoinDate.Validated += new System.EventHandler(this.PRSJ_Validated);
-			this.PartyJoinDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			this.AppointmentDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.AppointmentDate.Location = new System.Drawing.Point(184, 336);
+			this.AppointmentDate.MaxLength = 7;
+			this.AppointmentDate.Name = "PRSJ";
+			this.AppointmentDate.Size = new System.Drawing.Size(76, 21);
+			this.AppointmentDate.TabIndex = 13;
+			this.AppointmentDate.Text = "";
+			this.toolTip1.SetToolTip(this.AppointmentDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.AppointmentDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.AppointmentDate.Validated += new System.EventHandler(this.PRSJ_Validated);
+			this.AppointmentDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
 			// 
 			// ConfirmDate
 			// 
@@ -476,66 +476,66 @@ namespace SYSTEMRS
 			this.ForeignLanguageType.Size = new System.Drawing.Size(72, 20);
 			this.ForeignLanguageType.TabIndex = 76;
 			// 
-			// WorkExperience
+			// LabWorkRecord
 			// 
-			this.WorkExperience.AccessibleDescription = "实验工作情况";
-			this.WorkExperience.BackColor = System.Drawing.Color.Aquamarine;
-			this.WorkExperience.Location = new System.Drawing.Point(126, 671);
-			this.WorkExperience.Multiline = true;
-			this.WorkExperience.Name = "SYGZQK";
-			this.WorkExperience.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.WorkExperience.Size = new System.Drawing.Size(614, 320);
-			this.WorkExperience.TabIndex = 48;
-			this.WorkExperience.Text = "";
-			this.WorkExperience.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.LabWorkRecord.AccessibleDescription = "实验工作情况";
+			this.LabWorkRecord.BackColor = System.Drawing.Color.Aquamarine;
+			this.LabWorkRecord.Location = new System.Drawing.Point(126, 671);
+			this.LabWorkRecord.Multiline = true;
+			this.LabWorkRecord.Name = "SYGZQK";
+			this.LabWorkRecord.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.LabWorkRecord.Size = new System.Drawing.Size(614, 320);
+			this.LabWorkRecord.TabIndex = 48;
+			this.LabWorkRecord.Text = "";
+			this.LabWorkRecord.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// WorkExperience4
+			// Workload4
 			// 
-			this.WorkExperience4.BackColor = System.Drawing.Color.Aquamarine;
-			this.WorkExperience4.Location = new System.Drawing.Point(587, 645);
-			this.WorkExperience4.MaxLength = 4;
-			this.WorkExperience4.Name = "GZL4";
-			this.WorkExperience4.Size = new System.Drawing.Size(76, 21);
-			this.WorkExperience4.TabIndex = 46;
-			this.WorkExperience4.Text = "";
-			this.WorkExperience4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.WorkExperience4.Leave += new System.EventHandler(this.onlyNum);
+			this.Workload4.BackColor = System.Drawing.Color.Aquamarine;
+			this.Workload4.Location = new System.Drawing.Point(587, 645);
+			this.Workload4.MaxLength = 4;
+			this.Workload4.Name = "GZL4";
+			this.Workload4.Size = new System.Drawing.Size(76, 21);
+			this.Workload4.TabIndex = 46;
+			this.Workload4.Text = "";
+			this.Workload4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.Workload4.Leave += new System.EventHandler(this.onlyNum);
 			// 
-			// WorkExperience2
+			// Workload2
 			// 
-			this.WorkExperience2.BackColor = System.Drawing.Color.Aquamarine;
-			this.WorkExperience2.Location = new System.Drawing.Point(431, 645);
-			this.WorkExperience2.MaxLength = 4;
-			this.WorkExperience2.Name = "GZL2";
-			this.WorkExperience2.Size = new System.Drawing.Size(76, 21);
-			this.WorkExperience2.TabIndex = 44;
-			this.WorkExperience2.Text = "";
-			this.WorkExperience2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.WorkExperience2.Leave += new System.EventHandler(this.onlyNum);
+			this.Workload2.BackColor = System.Drawing.Color.Aquamarine;
+			this.Workload2.Location = new System.Drawing.Point(431, 645);
+			this.Workload2.MaxLength = 4;
+			this.Workload2.Name = "GZL2";
+			this.Workload2.Size = new System.Drawing.Size(76, 21);
+			this.Workload2.TabIndex = 44;
+			this.Workload2.Text = "";
+			this.Workload2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.Workload2.Leave += new System.EventHandler(this.onlyNum);
 			// 
-			// WorkExperience3
+			// Workload3
 			// 
-			this.WorkExperience3.BackColor = System.Drawing.Color.Aquamarine;
-			this.WorkExperience3.Location = new System.Drawing.Point(509, 645);
-			this.WorkExperience3.MaxLength = 4;
-			this.WorkExperience3.Name = "GZL3";
-			this.WorkExperience3.Size = new System.Drawing.Size(76, 21);
-			this.WorkExperience3.TabIndex = 45;
-			this.WorkExperience3.Text = "";
-			this.WorkExperience3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.WorkExperience3.Leave += new System.EventHandler(this.onlyNum);
+			this.Workload3.BackColor = System.Drawing.Color.Aquamarine;
+			this.Workload3.Location = new System.Drawing.Point(509, 645);
+			this.Workload3.MaxLength = 4;
+			this.Workload3.Name = "GZL3";
+			this.Workload3.Size = new System.Drawing.Size(76, 21);
+			this.Workload3.TabIndex = 45;
+			this.Workload3.Text = "";
+			this.Workload3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.Workload3.Leave += new System.EventHandler(this.onlyNum);
 			// 
-			// WorkExperience5
+			// Workload5
 			// 
-			this.WorkExperience5.BackColor = System.Drawing.Color.Aquamarine;
-			this.WorkExperience5.Location = new System.Drawing.Point(664, 645);
-			this.WorkExperience5.MaxLength = 4;
-			this.WorkExperience5.Name = "GZL5";
-			this.WorkExperience5.Size = new System.Drawing.Size(76, 21);
-			this.WorkExperience5.TabIndex = 47;
-			this.WorkExperience5.Text = "";
-			this.WorkExperience5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.WorkExperience5.Leave += new System.EventHandler(this.onlyNum);
+			this.Workload5.BackColor = System.Drawing.Color.Aquamarine;
+			this.Workload5.Location = new System.Drawing.Point(664, 645);
+			this.Workload5.MaxLength = 4;
+			this.Workload5.Name = "GZL5";
+			this.Workload5.Size = new System.Drawing.Size(76, 21);
+			this.Workload5.TabIndex = 47;
+			this.Workload5.Text = "";
+			this.Workload5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.Workload5.Leave += new System.EventHandler(this.onlyNum);
 			// 
 			// StudyYears3
 			// 
@@ -581,17 +581,17 @@ namespace SYSTEMRS
 			this.StudyYears2.Text = "";
 			this.StudyYears2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// WorkExperience1
+			// Workload1
 			// 
-			this.WorkExperience1.BackColor = System.Drawing.Color.Aquamarine;
-			this.WorkExperience1.Location = new System.Drawing.Point(353, 645);
-			this.WorkExperience1.MaxLength = 4;
-			this.WorkExperience1.Name = "GZL1";
-			this.WorkExperience1.Size = new System.Drawing.Size(76, 21);
-			this.WorkExperience1.TabIndex = 43;
-			this.WorkExperience1.Text = "";
-			this.WorkExperience1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.WorkExperience1.Leave += new System.EventHandler(this.onlyNum);
+			this.Workload1.BackColor = System.Drawing.Color.Aquamarine;
+			this.Workload1.Location = new System.Drawing.Point(353, 645);
+			this.Workload1.MaxLength = 4;
+			this.Workload1.Name = "GZL1";
+			this.Workload1.Size = new System.Drawing.Size(76, 21);
+			this.Workload1.TabIndex = 43;
+			this.Workload1.Text = "";
+			this.Workload1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.Workload1.Leave += new System.EventHandler(this.onlyNum);
 			// 
 			// StudyYears1
 			// 
@@ -827,86 +827,86 @@ namespace SYSTEMRS
 			this.GraduationSchool.TabIndex = 21;
 			this.GraduationSchool.Text = "";
 			// 
-			// SocialOrgCheck24
+			// ApplicationTypeCheck24
 			// 
-			this.SocialOrgCheck24.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialOrgCheck24.Location = new System.Drawing.Point(692, 338);
-			this.SocialOrgCheck24.Name = "SBHRZZG24";
-			this.SocialOrgCheck24.Size = new System.Drawing.Size(48, 16);
-			this.SocialOrgCheck24.TabIndex = 18;
-			this.SocialOrgCheck24.Tag = "44";
-			this.SocialOrgCheck24.Text = "选优";
-			this.SocialOrgCheck24.Visible = false;
-			this.SocialOrgCheck24.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck24.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck24.Location = new System.Drawing.Point(692, 338);
+			this.ApplicationTypeCheck24.Name = "SBHRZZG24";
+			this.ApplicationTypeCheck24.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck24.TabIndex = 18;
+			this.ApplicationTypeCheck24.Tag = "44";
+			this.ApplicationTypeCheck24.Text = "选优";
+			this.ApplicationTypeCheck24.Visible = false;
+			this.ApplicationTypeCheck24.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialOrgCheck25
+			// ApplicationTypeCheck25
 			// 
-			this.SocialOrgCheck25.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialOrgCheck25.Location = new System.Drawing.Point(592, 338);
-			this.SocialOrgCheck25.Name = "SBHRZZG25";
-			this.SocialOrgCheck25.Size = new System.Drawing.Size(48, 16);
-			this.SocialOrgCheck25.TabIndex = 19;
-			this.SocialOrgCheck25.Tag = "55";
-			this.SocialOrgCheck25.Text = "转评";
-			this.SocialOrgCheck25.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck25.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck25.Location = new System.Drawing.Point(592, 338);
+			this.ApplicationTypeCheck25.Name = "SBHRZZG25";
+			this.ApplicationTypeCheck25.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck25.TabIndex = 19;
+			this.ApplicationTypeCheck25.Tag = "55";
+			this.ApplicationTypeCheck25.Text = "转评";
+			this.ApplicationTypeCheck25.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialOrgCheck26
+			// ApplicationTypeCheck26
 			// 
-			this.SocialOrgCheck26.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialOrgCheck26.Location = new System.Drawing.Point(642, 338);
-			this.SocialOrgCheck26.Name = "SBHRZZG26";
-			this.SocialOrgCheck26.Size = new System.Drawing.Size(48, 16);
-			this.SocialOrgCheck26.TabIndex = 20;
-			this.SocialOrgCheck26.Tag = "66";
-			this.SocialOrgCheck26.Text = "退评";
-			this.SocialOrgCheck26.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck26.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck26.Location = new System.Drawing.Point(642, 338);
+			this.ApplicationTypeCheck26.Name = "SBHRZZG26";
+			this.ApplicationTypeCheck26.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck26.TabIndex = 20;
+			this.ApplicationTypeCheck26.Tag = "66";
+			this.ApplicationTypeCheck26.Text = "退评";
+			this.ApplicationTypeCheck26.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialOrgCheck22
+			// ApplicationTypeCheck22
 			// 
-			this.SocialOrgCheck22.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialOrgCheck22.Location = new System.Drawing.Point(642, 314);
-			this.SocialOrgCheck22.Name = "SBHRZZG22";
-			this.SocialOrgCheck22.Size = new System.Drawing.Size(48, 16);
-			this.SocialOrgCheck22.TabIndex = 16;
-			this.SocialOrgCheck22.Tag = "22";
-			this.SocialOrgCheck22.Text = "破格";
-			this.SocialOrgCheck22.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck22.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck22.Location = new System.Drawing.Point(642, 314);
+			this.ApplicationTypeCheck22.Name = "SBHRZZG22";
+			this.ApplicationTypeCheck22.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck22.TabIndex = 16;
+			this.ApplicationTypeCheck22.Tag = "22";
+			this.ApplicationTypeCheck22.Text = "破格";
+			this.ApplicationTypeCheck22.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialOrgCheck23
+			// ApplicationTypeCheck23
 			// 
-			this.SocialOrgCheck23.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialOrgCheck23.Location = new System.Drawing.Point(692, 314);
-			this.SocialOrgCheck23.Name = "SBHRZZG23";
-			this.SocialOrgCheck23.Size = new System.Drawing.Size(48, 16);
-			this.SocialOrgCheck23.TabIndex = 17;
-			this.SocialOrgCheck23.Tag = "33";
-			this.SocialOrgCheck23.Text = "越级";
-			this.SocialOrgCheck23.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck23.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck23.Location = new System.Drawing.Point(692, 314);
+			this.ApplicationTypeCheck23.Name = "SBHRZZG23";
+			this.ApplicationTypeCheck23.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck23.TabIndex = 17;
+			this.ApplicationTypeCheck23.Tag = "33";
+			this.ApplicationTypeCheck23.Text = "越级";
+			this.ApplicationTypeCheck23.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialOrgCheck21
+			// ApplicationTypeCheck21
 			// 
-			this.SocialOrgCheck21.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialOrgCheck21.Checked = true;
-			this.SocialOrgCheck21.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.SocialOrgCheck21.Location = new System.Drawing.Point(592, 314);
-			this.SocialOrgCheck21.Name = "SBHRZZG21";
-			this.SocialOrgCheck21.Size = new System.Drawing.Size(48, 16);
-			this.SocialOrgCheck21.TabIndex = 15;
-			this.SocialOrgCheck21.Tag = "11";
-			this.SocialOrgCheck21.Text = "正常";
-			this.SocialOrgCheck21.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck21.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck21.Checked = true;
+			this.ApplicationTypeCheck21.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.ApplicationTypeCheck21.Location = new System.Drawing.Point(592, 314);
+			this.ApplicationTypeCheck21.Name = "SBHRZZG21";
+			this.ApplicationTypeCheck21.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck21.TabIndex = 15;
+			this.ApplicationTypeCheck21.Tag = "11";
+			this.ApplicationTypeCheck21.Text = "正常";
+			this.ApplicationTypeCheck21.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// SocialOrgType
+			// AppliedQualification
 			// 
-			this.SocialOrgType.BackColor = System.Drawing.Color.Aquamarine;
-			this.SocialOrgType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.SocialOrgType.Enabled = false;
-			this.SocialOrgType.Items.AddRange(new object[] {
+			this.AppliedQualification.BackColor = System.Drawing.Color.Aquamarine;
+			this.AppliedQualification.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.AppliedQualification.Enabled = false;
+			this.AppliedQualification.Items.AddRange(new object[] {
 														  "高级实验师"});
-			this.SocialOrgType.Location = new System.Drawing.Point(591, 279);
-			this.SocialOrgType.Name = "SBHRZZG1";
-			this.SocialOrgType.Size = new System.Drawing.Size(150, 20);
-			this.SocialOrgType.TabIndex = 14;
+			this.AppliedQualification.Location = new System.Drawing.Point(591, 279);
+			this.AppliedQualification.Name = "SBHRZZG1";
+			this.AppliedQualification.Size = new System.Drawing.Size(150, 20);
+			this.AppliedQualification.TabIndex = 14;
 			// 
 			// JobTitleName
 			// 
@@ -2094,9 +2094,9 @@ namespace SYSTEMRS
 			// tabPage5
 			// 
 			this.tabPage5.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage5.BackgroundImage")));
-			this.tabPage5.Controls.Add(this.Expense3);
-			this.tabPage5.Controls.Add(this.Expense2);
-			this.tabPage5.Controls.Add(this.Expense1);
+			this.tabPage5.Controls.Add(this.AttachmentPage3);
+			this.tabPage5.Controls.Add(this.AttachmentPage2);
+			this.tabPage5.Controls.Add(this.AttachmentPage1);
 			this.tabPage5.Controls.Add(this.Caption);
 			this.tabPage5.Controls.Add(this.Remarks);
 			this.tabPage5.Controls.Add(this.EvaluationOpinion4);
@@ -2122,7 +2122,7 @@ namespace SYSTEMRS
 			this.tabPage5.Controls.Add(this.AnnualAssessment24);
 			this.tabPage5.Controls.Add(this.AnnualAssessment11);
 			this.tabPage5.Controls.Add(this.TeachingResearch);
-			this.tabPage5.Controls.Add(this.AcademicPublications);
+			this.tabPage5.Controls.Add(this.PoliticalAssessment);
 			this.tabPage5.Location = new System.Drawing.Point(4, 21);
 			this.tabPage5.Name = "tabPage5";
 			this.tabPage5.Size = new System.Drawing.Size(765, 1175);
@@ -2130,47 +2130,47 @@ namespace SYSTEMRS
 			this.tabPage5.Text = "第五页";
 			this.tabPage5.Visible = false;
 			// 
-			// Expense3
+			// AttachmentPage3
 			// 
-			this.Expense3.AccessibleDescription = "附加页三";
-			this.Expense3.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense3.Location = new System.Drawing.Point(48, 68);
-			this.Expense3.Multiline = true;
-			this.Expense3.Name = "FY3";
-			this.Expense3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense3.Size = new System.Drawing.Size(696, 988);
-			this.Expense3.TabIndex = 95;
-			this.Expense3.Text = "";
-			this.Expense3.Visible = false;
-			this.Expense3.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage3.AccessibleDescription = "附加页三";
+			this.AttachmentPage3.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage3.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage3.Multiline = true;
+			this.AttachmentPage3.Name = "FY3";
+			this.AttachmentPage3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage3.Size = new System.Drawing.Size(696, 988);
+			this.AttachmentPage3.TabIndex = 95;
+			this.AttachmentPage3.Text = "";
+			this.AttachmentPage3.Visible = false;
+			this.AttachmentPage3.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// Expense2
+			// AttachmentPage2
 			// 
-			this.Expense2.AccessibleDescription = "附加页二";
-			this.Expense2.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense2.Location = new System.Drawing.Point(48, 68);
-			this.Expense2.Multiline = true;
-			this.Expense2.Name = "FY2";
-			this.Expense2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense2.Size = new System.Drawing.Size(696, 988);
-			this.Expense2.TabIndex = 94;
-			this.Expense2.Text = "";
-			this.Expense2.Visible = false;
-			this.Expense2.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage2.AccessibleDescription = "附加页二";
+			this.AttachmentPage2.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage2.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage2.Multiline = true;
+			this.AttachmentPage2.Name = "FY2";
+			this.AttachmentPage2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage2.Size = new System.Drawing.Size(696, 988);
+			this.AttachmentPage2.TabIndex = 94;
+			this.AttachmentPage2.Text = "";
+			this.AttachmentPage2.Visible = false;
+			this.AttachmentPage2.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// Expense1
+			// AttachmentPage1
 			// 
-			this.Expense1.AccessibleDescription = "附加页一";
-			this.Expense1.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense1.Location = new System.Drawing.Point(48, 68);
-			this.Expense1.Multiline = true;
-			this.Expense1.Name = "FY1";
-			this.Expense1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense1.Size = new System.Drawing.Size(696, 988);
-			this.Expense1.TabIndex = 93;
-			this.Expense1.Text = "";
-			this.Expense1.Visible = false;
-			this.Expense1.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage1.AccessibleDescription = "附加页一";
+			this.AttachmentPage1.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage1.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage1.Multiline = true;
+			this.AttachmentPage1.Name = "FY1";
+			this.AttachmentPage1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage1.Size = new System.Drawing.Size(696, 988);
+			this.AttachmentPage1.TabIndex = 93;
+			this.AttachmentPage1.Text = "";
+			this.AttachmentPage1.Visible = false;
+			this.AttachmentPage1.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
 			// Caption
 			// 
@@ -2473,18 +2473,18 @@ namespace SYSTEMRS
 			this.TeachingResearch.Text = "";
 			this.TeachingResearch.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// AcademicPublications
+			// PoliticalAssessment
 			// 
-			this.AcademicPublications.AccessibleDescription = "思想政治";
-			this.AcademicPublications.BackColor = System.Drawing.Color.Aquamarine;
-			this.AcademicPublications.Location = new System.Drawing.Point(127, 72);
-			this.AcademicPublications.Multiline = true;
-			this.AcademicPublications.Name = "SXZZ";
-			this.AcademicPublications.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.AcademicPublications.Size = new System.Drawing.Size(612, 276);
-			this.AcademicPublications.TabIndex = 0;
-			this.AcademicPublications.Text = "";
-			this.AcademicPublications.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.PoliticalAssessment.AccessibleDescription = "思想政治";
+			this.PoliticalAssessment.BackColor = System.Drawing.Color.Aquamarine;
+			this.PoliticalAssessment.Location = new System.Drawing.Point(127, 72);
+			this.PoliticalAssessment.Multiline = true;
+			this.PoliticalAssessment.Name = "SXZZ";
+			this.PoliticalAssessment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.PoliticalAssessment.Size = new System.Drawing.Size(612, 276);
+			this.PoliticalAssessment.TabIndex = 0;
+			this.PoliticalAssessment.Text = "";
+			this.PoliticalAssessment.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
 			// pictureBox7
 			// 

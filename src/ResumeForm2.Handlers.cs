@@ -229,17 +229,17 @@ namespace SYSTEMRS
 				temp=true;
 
 				//将学历从前到后移一个
-				if(this.emptyStr(this.Expense2.Text))
+				if(this.emptyStr(this.AttachmentPage2.Text))
 				{
-					this.Expense2.Text=this.Expense3.Text;
-					this.Expense3.Text="";
+					this.AttachmentPage2.Text=this.AttachmentPage3.Text;
+					this.AttachmentPage3.Text="";
 				}
 				//如果学历为1空则将二到一
-				if(this.emptyStr(this.Expense1.Text))
+				if(this.emptyStr(this.AttachmentPage1.Text))
 				{
-					this.Expense1.Text=this.Expense2.Text;
-					this.Expense2.Text=this.Expense3.Text;
-					this.Expense3.Text="";
+					this.AttachmentPage1.Text=this.AttachmentPage2.Text;
+					this.AttachmentPage2.Text=this.AttachmentPage3.Text;
+					this.AttachmentPage3.Text="";
 				}
 			}
 
@@ -277,7 +277,7 @@ namespace SYSTEMRS
 			this.DbCommon.fillLists(this);
 			//不可选的学科和申报资格取第一项
 			this.XK_name.SelectedIndex=0;
-			this.SocialOrgType.SelectedIndex=0;
+			this.AppliedQualification.SelectedIndex=0;
 			if(this.endyear.Text.Length!=4)//修改:读入申报文件中的数据
 				this.PageCommon.fillForm(this,new DBCommon(this.endyear.Text).gettable("select * from rstb").Rows[0]);
 			this.PageCommon.limitText(this.tabControl1);
@@ -497,8 +497,8 @@ namespace SYSTEMRS
 
 		private void SBHRZZG21_CheckedChanged(object sender, System.EventArgs e)
 		{
-			this.PageCommon.sbhrzzgChanged((System.Windows.Forms.CheckBox)sender,SocialOrgCheck21,SocialOrgCheck22,SocialOrgCheck23,SocialOrgCheck24,SocialOrgCheck25,SocialOrgCheck26);
-			this.SocialOrgText=this.GetSBHRZZG2();
+			this.PageCommon.sbhrzzgChanged((System.Windows.Forms.CheckBox)sender,ApplicationTypeCheck21,ApplicationTypeCheck22,ApplicationTypeCheck23,ApplicationTypeCheck24,ApplicationTypeCheck25,ApplicationTypeCheck26);
+			this.ApplicationTypeText=this.GetSBHRZZG2();
 		}
 }
 }

@@ -37,7 +37,7 @@ namespace SYSTEMRS
 		//申报类型:选中各项的Tag
 		private string GetSBHRZZG2()
 		{
-			return this.PageCommon.checkedTags(SocialOrgCheck21,SocialOrgCheck22,SocialOrgCheck23,SocialOrgCheck24,SocialOrgCheck25,SocialOrgCheck26);
+			return this.PageCommon.checkedTags(ApplicationTypeCheck21,ApplicationTypeCheck22,ApplicationTypeCheck23,ApplicationTypeCheck24,ApplicationTypeCheck25,ApplicationTypeCheck26);
 		}
 
 		//综合意见一:是1,否0
@@ -88,8 +88,8 @@ namespace SYSTEMRS
 				sql+=EscapeSql(Department.Text.Trim())+"','";
 				sql+=EscapeSql(JobTitleName.Text.Trim())+"','";
 				sql+=EscapeSql(ConfirmDate.Text.Trim())+"','";
-				sql+=EscapeSql(PartyJoinDate.Text.Trim())+"','";
-				sql+=EscapeSql(SocialOrgType.Text.Trim())+"','";
+				sql+=EscapeSql(AppointmentDate.Text.Trim())+"','";
+				sql+=EscapeSql(AppliedQualification.Text.Trim())+"','";
 				sql+=EscapeSql(GetSBHRZZG2())+"','";
 				sql+=EscapeSql(GraduationSchool.Text.Trim())+"','";
 				sql+=EscapeSql(BYZY1.Text.Trim())+"','";
@@ -113,12 +113,12 @@ namespace SYSTEMRS
 				sql+=EscapeSql(StudyYears3.Text.Trim())+"','";
 				sql+=EscapeSql(StudyYears4.Text.Trim())+"','";
 				sql+=EscapeSql(StudyYears5.Text.Trim())+"','";
-				sql+=EscapeSql(GetInt(WorkExperience1.Text.Trim()))+"','";
-				sql+=EscapeSql(GetInt(WorkExperience2.Text.Trim()))+"','";
-				sql+=EscapeSql(GetInt(WorkExperience3.Text.Trim()))+"','";
-				sql+=EscapeSql(GetInt(WorkExperience4.Text.Trim()))+"','";
-				sql+=EscapeSql(GetInt(WorkExperience5.Text.Trim()))+"','";
-				sql+=EscapeSql(WorkExperience.Text.Trim())+"'";
+				sql+=EscapeSql(GetInt(Workload1.Text.Trim()))+"','";
+				sql+=EscapeSql(GetInt(Workload2.Text.Trim()))+"','";
+				sql+=EscapeSql(GetInt(Workload3.Text.Trim()))+"','";
+				sql+=EscapeSql(GetInt(Workload4.Text.Trim()))+"','";
+				sql+=EscapeSql(GetInt(Workload5.Text.Trim()))+"','";
+				sql+=EscapeSql(LabWorkRecord.Text.Trim())+"'";
 
 				sql+=",'"+EscapeSql(ForeignLanguageType.Text.Trim())+"','";
 				sql+=EscapeSql(GetInt2(ForeignLanguageScore.Text.Trim()))+"','";
@@ -215,7 +215,7 @@ namespace SYSTEMRS
 				sql+=EscapeSql(SignDate1.Text.Trim())+"','";
 				sql+=EscapeSql(SignDate2.Text.Trim())+"','";
 				sql+=EscapeSql(SignDate3.Text.Trim())+"','";
-				sql+=EscapeSql(AcademicPublications.Text.Trim())+"','";
+				sql+=EscapeSql(PoliticalAssessment.Text.Trim())+"','";
 				sql+=EscapeSql(TeachingResearch.Text.Trim())+"','";
 				sql+=EscapeSql(AnnualAssessment11.Text.Trim())+"','";
 				sql+=EscapeSql(AnnualAssessment12.Text.Trim())+"','";
@@ -243,12 +243,12 @@ namespace SYSTEMRS
 
 				sql+=EscapeSql(JobTitle2.Text.Trim())+"','";
 				sql+=EscapeSql(ConfirmDate2.Text.Trim())+"','";
-				sql+=EscapeSql(PartyJoinDate2.Text.Trim())+"','";
+				sql+=EscapeSql(AppointmentDate2.Text.Trim())+"','";
 				sql+=EscapeSql(ForeignLanguageType2.Text.Trim())+"','";
 				sql+=EscapeSql(ForeignLanguageScore2.Text.Trim())+"','";
-				sql+=EscapeSql(Expense1.Text.Trim())+"','";
-				sql+=EscapeSql(Expense2.Text.Trim())+"','";
-				sql+=EscapeSql(Expense3.Text.Trim())+"')";
+				sql+=EscapeSql(AttachmentPage1.Text.Trim())+"','";
+				sql+=EscapeSql(AttachmentPage2.Text.Trim())+"','";
+				sql+=EscapeSql(AttachmentPage3.Text.Trim())+"')";
 				sql=sql.Replace("'@NULL@'","null");
 				cmd.Connection=Conn;
 				cmd.CommandText=sql;

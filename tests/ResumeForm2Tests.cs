@@ -218,10 +218,10 @@ namespace SYSTEMRS.Tests
 			f.Get<CheckBox>("SBHRZZG22").Checked = true;
 			f.Get<CheckBox>("SBHRZZG25").Checked = true;
 			Assert.False(f.Get<CheckBox>("SBHRZZG21").Checked);
-			Assert.Equal("2255", ((ResumeForm2)f).SocialOrgText);
+			Assert.Equal("2255", ((ResumeForm2)f).ApplicationTypeText);
 			f.Get<CheckBox>("SBHRZZG21").Checked = true;
 			Assert.False(f.Get<CheckBox>("SBHRZZG22").Checked);
-			Assert.Equal("11", ((ResumeForm2)f).SocialOrgText);
+			Assert.Equal("11", ((ResumeForm2)f).ApplicationTypeText);
 
 			f.Box("QMRQ1").Text = "2026";
 			Assert.Equal("2026", f.Box("ZHYJ4").Text);
