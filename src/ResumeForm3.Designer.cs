@@ -16,7 +16,7 @@ namespace SYSTEMRS
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.tabControl1 = new System.Windows.Forms.TabControl();
 			this.tabPage1 = new System.Windows.Forms.TabPage();
-			this.PartyJoinDate2 = new System.Windows.Forms.TextBox();
+			this.ConfirmDate2 = new System.Windows.Forms.TextBox();
 			this.ApprovalDate2 = new System.Windows.Forms.TextBox();
 			this.CurrentTechnicalPost2 = new System.Windows.Forms.ComboBox();
 			this.endyear = new System.Windows.Forms.Label();
@@ -49,7 +49,7 @@ namespace SYSTEMRS
 			this.WorkRecordRow3Col1 = new System.Windows.Forms.TextBox();
 			this.WorkRecordRow2Col1 = new System.Windows.Forms.TextBox();
 			this.WorkRecordRow1Col1 = new System.Windows.Forms.TextBox();
-			this.InspectionStatus = new System.Windows.Forms.TextBox();
+			this.RewardsAndPunishments = new System.Windows.Forms.TextBox();
 			this.ContinuingEducation = new System.Windows.Forms.TextBox();
 			this.GraduateEducationType12 = new System.Windows.Forms.ComboBox();
 			this.GraduateEducationType21 = new System.Windows.Forms.ComboBox();
@@ -67,19 +67,19 @@ namespace SYSTEMRS
 			this.BYZY1 = new System.Windows.Forms.TextBox();
 			this.GraduateSchool2 = new System.Windows.Forms.TextBox();
 			this.GraduateSchool1 = new System.Windows.Forms.TextBox();
-			this.PartyMemberCheck6 = new System.Windows.Forms.CheckBox();
-			this.PartyMemberCheck5 = new System.Windows.Forms.CheckBox();
-			this.PartyMemberCheck4 = new System.Windows.Forms.CheckBox();
-			this.PartyMemberCheck3 = new System.Windows.Forms.CheckBox();
-			this.PartyMemberCheck2 = new System.Windows.Forms.CheckBox();
-			this.PartyMemberCheck1 = new System.Windows.Forms.CheckBox();
-			this.PartyMemberStatus = new System.Windows.Forms.ComboBox();
+			this.ApplicationTypeCheck26 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck25 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck24 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck23 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck22 = new System.Windows.Forms.CheckBox();
+			this.ApplicationTypeCheck21 = new System.Windows.Forms.CheckBox();
+			this.AppliedQualification = new System.Windows.Forms.ComboBox();
 			this.CurrentTechnicalPostName = new System.Windows.Forms.ComboBox();
 			this.HealthCondition = new System.Windows.Forms.TextBox();
 			this.WorkStartYears = new System.Windows.Forms.TextBox();
 			this.ApprovalDate = new System.Windows.Forms.TextBox();
 			this.HireDate = new System.Windows.Forms.TextBox();
-			this.PartyJoinDate = new System.Windows.Forms.TextBox();
+			this.ConfirmDate = new System.Windows.Forms.TextBox();
 			this.CurrentPosition = new System.Windows.Forms.TextBox();
 			this.FirstWorkDate = new System.Windows.Forms.TextBox();
 			this.DepartmentName = new System.Windows.Forms.TextBox();
@@ -93,9 +93,9 @@ namespace SYSTEMRS
 			this.pictureBox3 = new System.Windows.Forms.PictureBox();
 			this.pictureBox10 = new System.Windows.Forms.PictureBox();
 			this.tabPage2 = new System.Windows.Forms.TabPage();
-			this.OtherSkillCertificate3 = new System.Windows.Forms.TextBox();
-			this.OtherSkillCertificate2 = new System.Windows.Forms.TextBox();
-			this.OtherSkillCertificate1 = new System.Windows.Forms.TextBox();
+			this.OtherAchievement3 = new System.Windows.Forms.TextBox();
+			this.OtherAchievement2 = new System.Windows.Forms.TextBox();
+			this.OtherAchievement1 = new System.Windows.Forms.TextBox();
 			this.PartyBranch33 = new System.Windows.Forms.TextBox();
 			this.PartyBranch23 = new System.Windows.Forms.TextBox();
 			this.PartyBranch13 = new System.Windows.Forms.TextBox();
@@ -106,11 +106,11 @@ namespace SYSTEMRS
 			this.PartyBranch21 = new System.Windows.Forms.TextBox();
 			this.PartyBranch11 = new System.Windows.Forms.TextBox();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
-			this.Expense3 = new System.Windows.Forms.TextBox();
-			this.Expense2 = new System.Windows.Forms.TextBox();
-			this.Expense1 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage3 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage2 = new System.Windows.Forms.TextBox();
+			this.AttachmentPage1 = new System.Windows.Forms.TextBox();
 			this.lbl = new System.Windows.Forms.Label();
-			this.ForeignLanguageProficiency2 = new System.Windows.Forms.TextBox();
+			this.ForeignLanguageType2 = new System.Windows.Forms.TextBox();
 			this.ForeignLanguageScore2 = new System.Windows.Forms.ComboBox();
 			this.Remarks = new System.Windows.Forms.TextBox();
 			this.EvaluationInfo4 = new System.Windows.Forms.TextBox();
@@ -131,10 +131,10 @@ namespace SYSTEMRS
 			this.ComputerLevelExam = new System.Windows.Forms.TextBox();
 			this.ExamRecordDetail = new System.Windows.Forms.TextBox();
 			this.ComputerExamScore = new System.Windows.Forms.ComboBox();
-			this.ForeignLanguageProficiency = new System.Windows.Forms.ComboBox();
+			this.ForeignLanguageType = new System.Windows.Forms.ComboBox();
 			this.ForeignLanguageScore = new System.Windows.Forms.TextBox();
 			this.ExamTime = new System.Windows.Forms.TextBox();
-			this.InterviewRemark = new System.Windows.Forms.TextBox();
+			this.ExemptionReason = new System.Windows.Forms.TextBox();
 			this.pictureBox7 = new System.Windows.Forms.PictureBox();
 			this.GoButton = new System.Windows.Forms.PictureBox();
 			this.ExpenseButton3 = new System.Windows.Forms.PictureBox();
@@ -177,7 +177,7 @@ namespace SYSTEMRS
 			// 
 			this.tabPage1.AutoScroll = true;
 			this.tabPage1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage1.BackgroundImage")));
-			this.tabPage1.Controls.Add(this.PartyJoinDate2);
+			this.tabPage1.Controls.Add(this.ConfirmDate2);
 			this.tabPage1.Controls.Add(this.ApprovalDate2);
 			this.tabPage1.Controls.Add(this.CurrentTechnicalPost2);
 			this.tabPage1.Controls.Add(this.endyear);
@@ -210,7 +210,7 @@ namespace SYSTEMRS
 			this.tabPage1.Controls.Add(this.WorkRecordRow3Col1);
 			this.tabPage1.Controls.Add(this.WorkRecordRow2Col1);
 			this.tabPage1.Controls.Add(this.WorkRecordRow1Col1);
-			this.tabPage1.Controls.Add(this.InspectionStatus);
+			this.tabPage1.Controls.Add(this.RewardsAndPunishments);
 			this.tabPage1.Controls.Add(this.ContinuingEducation);
 			this.tabPage1.Controls.Add(this.GraduateEducationType12);
 			this.tabPage1.Controls.Add(this.GraduateEducationType21);
@@ -228,19 +228,19 @@ namespace SYSTEMRS
 			this.tabPage1.Controls.Add(this.BYZY1);
 			this.tabPage1.Controls.Add(this.GraduateSchool2);
 			this.tabPage1.Controls.Add(this.GraduateSchool1);
-			this.tabPage1.Controls.Add(this.PartyMemberCheck6);
-			this.tabPage1.Controls.Add(this.PartyMemberCheck5);
-			this.tabPage1.Controls.Add(this.PartyMemberCheck4);
-			this.tabPage1.Controls.Add(this.PartyMemberCheck3);
-			this.tabPage1.Controls.Add(this.PartyMemberCheck2);
-			this.tabPage1.Controls.Add(this.PartyMemberCheck1);
-			this.tabPage1.Controls.Add(this.PartyMemberStatus);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck26);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck25);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck24);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck23);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck22);
+			this.tabPage1.Controls.Add(this.ApplicationTypeCheck21);
+			this.tabPage1.Controls.Add(this.AppliedQualification);
 			this.tabPage1.Controls.Add(this.CurrentTechnicalPostName);
 			this.tabPage1.Controls.Add(this.HealthCondition);
 			this.tabPage1.Controls.Add(this.WorkStartYears);
 			this.tabPage1.Controls.Add(this.ApprovalDate);
 			this.tabPage1.Controls.Add(this.HireDate);
-			this.tabPage1.Controls.Add(this.PartyJoinDate);
+			this.tabPage1.Controls.Add(this.ConfirmDate);
 			this.tabPage1.Controls.Add(this.CurrentPosition);
 			this.tabPage1.Controls.Add(this.FirstWorkDate);
 			this.tabPage1.Controls.Add(this.DepartmentName);
@@ -260,19 +260,19 @@ namespace SYSTEMRS
 			this.tabPage1.Text = "第一页";
 			this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);
 			// 
-			// PartyJoinDate2
+			// ConfirmDate2
 			// 
-			this.PartyJoinDate2.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyJoinDate2.Location = new System.Drawing.Point(306, 301);
-			this.PartyJoinDate2.MaxLength = 7;
-			this.PartyJoinDate2.Name = "ZGQRSJ2";
-			this.PartyJoinDate2.Size = new System.Drawing.Size(82, 21);
-			this.PartyJoinDate2.TabIndex = 89;
-			this.PartyJoinDate2.Text = "";
-			this.toolTip1.SetToolTip(this.PartyJoinDate2, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
-			this.PartyJoinDate2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
-			this.PartyJoinDate2.Validated += new System.EventHandler(this.ZGQRSJ_Validated);
-			this.PartyJoinDate2.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			this.ConfirmDate2.BackColor = System.Drawing.Color.Aquamarine;
+			this.ConfirmDate2.Location = new System.Drawing.Point(306, 301);
+			this.ConfirmDate2.MaxLength = 7;
+			this.ConfirmDate2.Name = "ZGQRSJ2";
+			this.ConfirmDate2.Size = new System.Drawing.Size(82, 21);
+			this.ConfirmDate2.TabIndex = 89;
+			this.ConfirmDate2.Text = "";
+			this.toolTip1.SetToolTip(this.ConfirmDate2, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.ConfirmDate2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.ConfirmDate2.Validated += new System.EventHandler(this.ZGQRSJ_Validated);
+			this.ConfirmDate2.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
 			// 
 			// ApprovalDate2
 			// 
@@ -629,18 +629,18 @@ namespace SYSTEMRS
 			this.WorkRecordRow1Col1.Validated += new System.EventHandler(this.GZJL11_Validated);
 			this.WorkRecordRow1Col1.TextChanged += new System.EventHandler(this.GZJL11_TextChanged);
 			// 
-			// InspectionStatus
+			// RewardsAndPunishments
 			// 
-			this.InspectionStatus.AccessibleDescription = "奖惩情况";
-			this.InspectionStatus.BackColor = System.Drawing.Color.Aquamarine;
-			this.InspectionStatus.Location = new System.Drawing.Point(136, 639);
-			this.InspectionStatus.Multiline = true;
-			this.InspectionStatus.Name = "JCQK";
-			this.InspectionStatus.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.InspectionStatus.Size = new System.Drawing.Size(614, 147);
-			this.InspectionStatus.TabIndex = 40;
-			this.InspectionStatus.Text = "";
-			this.InspectionStatus.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.RewardsAndPunishments.AccessibleDescription = "奖惩情况";
+			this.RewardsAndPunishments.BackColor = System.Drawing.Color.Aquamarine;
+			this.RewardsAndPunishments.Location = new System.Drawing.Point(136, 639);
+			this.RewardsAndPunishments.Multiline = true;
+			this.RewardsAndPunishments.Name = "JCQK";
+			this.RewardsAndPunishments.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.RewardsAndPunishments.Size = new System.Drawing.Size(614, 147);
+			this.RewardsAndPunishments.TabIndex = 40;
+			this.RewardsAndPunishments.Text = "";
+			this.RewardsAndPunishments.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
 			// ContinuingEducation
 			// 
@@ -863,86 +863,86 @@ namespace SYSTEMRS
 			this.GraduateSchool1.TabIndex = 23;
 			this.GraduateSchool1.Text = "";
 			// 
-			// PartyMemberCheck6
+			// ApplicationTypeCheck26
 			// 
-			this.PartyMemberCheck6.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyMemberCheck6.Location = new System.Drawing.Point(661, 332);
-			this.PartyMemberCheck6.Name = "SBHRZZG26";
-			this.PartyMemberCheck6.Size = new System.Drawing.Size(48, 16);
-			this.PartyMemberCheck6.TabIndex = 22;
-			this.PartyMemberCheck6.Tag = "66";
-			this.PartyMemberCheck6.Text = "退评";
-			this.PartyMemberCheck6.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck26.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck26.Location = new System.Drawing.Point(661, 332);
+			this.ApplicationTypeCheck26.Name = "SBHRZZG26";
+			this.ApplicationTypeCheck26.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck26.TabIndex = 22;
+			this.ApplicationTypeCheck26.Tag = "66";
+			this.ApplicationTypeCheck26.Text = "退评";
+			this.ApplicationTypeCheck26.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// PartyMemberCheck5
+			// ApplicationTypeCheck25
 			// 
-			this.PartyMemberCheck5.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyMemberCheck5.Location = new System.Drawing.Point(619, 332);
-			this.PartyMemberCheck5.Name = "SBHRZZG25";
-			this.PartyMemberCheck5.Size = new System.Drawing.Size(48, 16);
-			this.PartyMemberCheck5.TabIndex = 21;
-			this.PartyMemberCheck5.Tag = "55";
-			this.PartyMemberCheck5.Text = "转评";
-			this.PartyMemberCheck5.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck25.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck25.Location = new System.Drawing.Point(619, 332);
+			this.ApplicationTypeCheck25.Name = "SBHRZZG25";
+			this.ApplicationTypeCheck25.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck25.TabIndex = 21;
+			this.ApplicationTypeCheck25.Tag = "55";
+			this.ApplicationTypeCheck25.Text = "转评";
+			this.ApplicationTypeCheck25.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// PartyMemberCheck4
+			// ApplicationTypeCheck24
 			// 
-			this.PartyMemberCheck4.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyMemberCheck4.Location = new System.Drawing.Point(704, 332);
-			this.PartyMemberCheck4.Name = "SBHRZZG24";
-			this.PartyMemberCheck4.Size = new System.Drawing.Size(48, 16);
-			this.PartyMemberCheck4.TabIndex = 20;
-			this.PartyMemberCheck4.Tag = "44";
-			this.PartyMemberCheck4.Text = "选优";
-			this.PartyMemberCheck4.Visible = false;
-			this.PartyMemberCheck4.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck24.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck24.Location = new System.Drawing.Point(704, 332);
+			this.ApplicationTypeCheck24.Name = "SBHRZZG24";
+			this.ApplicationTypeCheck24.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck24.TabIndex = 20;
+			this.ApplicationTypeCheck24.Tag = "44";
+			this.ApplicationTypeCheck24.Text = "选优";
+			this.ApplicationTypeCheck24.Visible = false;
+			this.ApplicationTypeCheck24.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// PartyMemberCheck3
+			// ApplicationTypeCheck23
 			// 
-			this.PartyMemberCheck3.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyMemberCheck3.Location = new System.Drawing.Point(703, 312);
-			this.PartyMemberCheck3.Name = "SBHRZZG23";
-			this.PartyMemberCheck3.Size = new System.Drawing.Size(48, 16);
-			this.PartyMemberCheck3.TabIndex = 19;
-			this.PartyMemberCheck3.Tag = "33";
-			this.PartyMemberCheck3.Text = "越级";
-			this.PartyMemberCheck3.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck23.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck23.Location = new System.Drawing.Point(703, 312);
+			this.ApplicationTypeCheck23.Name = "SBHRZZG23";
+			this.ApplicationTypeCheck23.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck23.TabIndex = 19;
+			this.ApplicationTypeCheck23.Tag = "33";
+			this.ApplicationTypeCheck23.Text = "越级";
+			this.ApplicationTypeCheck23.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// PartyMemberCheck2
+			// ApplicationTypeCheck22
 			// 
-			this.PartyMemberCheck2.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyMemberCheck2.Location = new System.Drawing.Point(661, 312);
-			this.PartyMemberCheck2.Name = "SBHRZZG22";
-			this.PartyMemberCheck2.Size = new System.Drawing.Size(48, 16);
-			this.PartyMemberCheck2.TabIndex = 18;
-			this.PartyMemberCheck2.Tag = "22";
-			this.PartyMemberCheck2.Text = "破格";
-			this.PartyMemberCheck2.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck22.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck22.Location = new System.Drawing.Point(661, 312);
+			this.ApplicationTypeCheck22.Name = "SBHRZZG22";
+			this.ApplicationTypeCheck22.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck22.TabIndex = 18;
+			this.ApplicationTypeCheck22.Tag = "22";
+			this.ApplicationTypeCheck22.Text = "破格";
+			this.ApplicationTypeCheck22.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// PartyMemberCheck1
+			// ApplicationTypeCheck21
 			// 
-			this.PartyMemberCheck1.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyMemberCheck1.Checked = true;
-			this.PartyMemberCheck1.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.PartyMemberCheck1.Location = new System.Drawing.Point(619, 312);
-			this.PartyMemberCheck1.Name = "SBHRZZG21";
-			this.PartyMemberCheck1.Size = new System.Drawing.Size(48, 16);
-			this.PartyMemberCheck1.TabIndex = 17;
-			this.PartyMemberCheck1.Tag = "11";
-			this.PartyMemberCheck1.Text = "正常";
-			this.PartyMemberCheck1.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
+			this.ApplicationTypeCheck21.BackColor = System.Drawing.Color.Aquamarine;
+			this.ApplicationTypeCheck21.Checked = true;
+			this.ApplicationTypeCheck21.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.ApplicationTypeCheck21.Location = new System.Drawing.Point(619, 312);
+			this.ApplicationTypeCheck21.Name = "SBHRZZG21";
+			this.ApplicationTypeCheck21.Size = new System.Drawing.Size(48, 16);
+			this.ApplicationTypeCheck21.TabIndex = 17;
+			this.ApplicationTypeCheck21.Tag = "11";
+			this.ApplicationTypeCheck21.Text = "正常";
+			this.ApplicationTypeCheck21.CheckedChanged += new System.EventHandler(this.SBHRZZG21_CheckedChanged);
 			// 
-			// PartyMemberStatus
+			// AppliedQualification
 			// 
-			this.PartyMemberStatus.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyMemberStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.PartyMemberStatus.Items.AddRange(new object[] {
+			this.AppliedQualification.BackColor = System.Drawing.Color.Aquamarine;
+			this.AppliedQualification.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.AppliedQualification.Items.AddRange(new object[] {
 														  "研究员",
 														  "副研究员"});
-			this.PartyMemberStatus.Location = new System.Drawing.Point(620, 280);
-			this.PartyMemberStatus.Name = "SBHRZZG1";
-			this.PartyMemberStatus.Size = new System.Drawing.Size(131, 20);
-			this.PartyMemberStatus.TabIndex = 16;
+			this.AppliedQualification.Location = new System.Drawing.Point(620, 280);
+			this.AppliedQualification.Name = "SBHRZZG1";
+			this.AppliedQualification.Size = new System.Drawing.Size(131, 20);
+			this.AppliedQualification.TabIndex = 16;
 			// 
 			// CurrentTechnicalPostName
 			// 
@@ -1002,19 +1002,19 @@ namespace SYSTEMRS
 			this.HireDate.Validated += new System.EventHandler(this.RZSJ_Validated);
 			this.HireDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
 			// 
-			// PartyJoinDate
+			// ConfirmDate
 			// 
-			this.PartyJoinDate.BackColor = System.Drawing.Color.Aquamarine;
-			this.PartyJoinDate.Location = new System.Drawing.Point(220, 301);
-			this.PartyJoinDate.MaxLength = 7;
-			this.PartyJoinDate.Name = "ZGQRSJ";
-			this.PartyJoinDate.Size = new System.Drawing.Size(84, 21);
-			this.PartyJoinDate.TabIndex = 13;
-			this.PartyJoinDate.Text = "";
-			this.toolTip1.SetToolTip(this.PartyJoinDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
-			this.PartyJoinDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
-			this.PartyJoinDate.Validated += new System.EventHandler(this.ZGQRSJ_Validated);
-			this.PartyJoinDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
+			this.ConfirmDate.BackColor = System.Drawing.Color.Aquamarine;
+			this.ConfirmDate.Location = new System.Drawing.Point(220, 301);
+			this.ConfirmDate.MaxLength = 7;
+			this.ConfirmDate.Name = "ZGQRSJ";
+			this.ConfirmDate.Size = new System.Drawing.Size(84, 21);
+			this.ConfirmDate.TabIndex = 13;
+			this.ConfirmDate.Text = "";
+			this.toolTip1.SetToolTip(this.ConfirmDate, "输入格式:\"4位年份\"+\".\"+\"1-2位月份\"，如\"1995.02\"或\"1995.2\"");
+			this.ConfirmDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CSNY_KeyPress);
+			this.ConfirmDate.Validated += new System.EventHandler(this.ZGQRSJ_Validated);
+			this.ConfirmDate.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
 			// 
 			// CurrentPosition
 			// 
@@ -1158,9 +1158,9 @@ namespace SYSTEMRS
 			// 
 			this.tabPage2.AutoScroll = true;
 			this.tabPage2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage2.BackgroundImage")));
-			this.tabPage2.Controls.Add(this.OtherSkillCertificate3);
-			this.tabPage2.Controls.Add(this.OtherSkillCertificate2);
-			this.tabPage2.Controls.Add(this.OtherSkillCertificate1);
+			this.tabPage2.Controls.Add(this.OtherAchievement3);
+			this.tabPage2.Controls.Add(this.OtherAchievement2);
+			this.tabPage2.Controls.Add(this.OtherAchievement1);
 			this.tabPage2.Controls.Add(this.PartyBranch33);
 			this.tabPage2.Controls.Add(this.PartyBranch23);
 			this.tabPage2.Controls.Add(this.PartyBranch13);
@@ -1177,44 +1177,44 @@ namespace SYSTEMRS
 			this.tabPage2.Text = "第二页";
 			this.tabPage2.Visible = false;
 			// 
-			// OtherSkillCertificate3
+			// OtherAchievement3
 			// 
-			this.OtherSkillCertificate3.AccessibleDescription = "其它主要成果3";
-			this.OtherSkillCertificate3.BackColor = System.Drawing.Color.Aquamarine;
-			this.OtherSkillCertificate3.Location = new System.Drawing.Point(426, 531);
-			this.OtherSkillCertificate3.Multiline = true;
-			this.OtherSkillCertificate3.Name = "QTZYCG3";
-			this.OtherSkillCertificate3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.OtherSkillCertificate3.Size = new System.Drawing.Size(325, 502);
-			this.OtherSkillCertificate3.TabIndex = 11;
-			this.OtherSkillCertificate3.Text = "";
-			this.OtherSkillCertificate3.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.OtherAchievement3.AccessibleDescription = "其它主要成果3";
+			this.OtherAchievement3.BackColor = System.Drawing.Color.Aquamarine;
+			this.OtherAchievement3.Location = new System.Drawing.Point(426, 531);
+			this.OtherAchievement3.Multiline = true;
+			this.OtherAchievement3.Name = "QTZYCG3";
+			this.OtherAchievement3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.OtherAchievement3.Size = new System.Drawing.Size(325, 502);
+			this.OtherAchievement3.TabIndex = 11;
+			this.OtherAchievement3.Text = "";
+			this.OtherAchievement3.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// OtherSkillCertificate2
+			// OtherAchievement2
 			// 
-			this.OtherSkillCertificate2.AccessibleDescription = "其它主要成果2";
-			this.OtherSkillCertificate2.BackColor = System.Drawing.Color.Aquamarine;
-			this.OtherSkillCertificate2.Location = new System.Drawing.Point(193, 531);
-			this.OtherSkillCertificate2.Multiline = true;
-			this.OtherSkillCertificate2.Name = "QTZYCG2";
-			this.OtherSkillCertificate2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.OtherSkillCertificate2.Size = new System.Drawing.Size(231, 502);
-			this.OtherSkillCertificate2.TabIndex = 10;
-			this.OtherSkillCertificate2.Text = "";
-			this.OtherSkillCertificate2.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.OtherAchievement2.AccessibleDescription = "其它主要成果2";
+			this.OtherAchievement2.BackColor = System.Drawing.Color.Aquamarine;
+			this.OtherAchievement2.Location = new System.Drawing.Point(193, 531);
+			this.OtherAchievement2.Multiline = true;
+			this.OtherAchievement2.Name = "QTZYCG2";
+			this.OtherAchievement2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.OtherAchievement2.Size = new System.Drawing.Size(231, 502);
+			this.OtherAchievement2.TabIndex = 10;
+			this.OtherAchievement2.Text = "";
+			this.OtherAchievement2.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// OtherSkillCertificate1
+			// OtherAchievement1
 			// 
-			this.OtherSkillCertificate1.AccessibleDescription = "其它主要成果1";
-			this.OtherSkillCertificate1.BackColor = System.Drawing.Color.Aquamarine;
-			this.OtherSkillCertificate1.Location = new System.Drawing.Point(51, 531);
-			this.OtherSkillCertificate1.Multiline = true;
-			this.OtherSkillCertificate1.Name = "QTZYCG1";
-			this.OtherSkillCertificate1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.OtherSkillCertificate1.Size = new System.Drawing.Size(138, 502);
-			this.OtherSkillCertificate1.TabIndex = 9;
-			this.OtherSkillCertificate1.Text = "";
-			this.OtherSkillCertificate1.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.OtherAchievement1.AccessibleDescription = "其它主要成果1";
+			this.OtherAchievement1.BackColor = System.Drawing.Color.Aquamarine;
+			this.OtherAchievement1.Location = new System.Drawing.Point(51, 531);
+			this.OtherAchievement1.Multiline = true;
+			this.OtherAchievement1.Name = "QTZYCG1";
+			this.OtherAchievement1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.OtherAchievement1.Size = new System.Drawing.Size(138, 502);
+			this.OtherAchievement1.TabIndex = 9;
+			this.OtherAchievement1.Text = "";
+			this.OtherAchievement1.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
 			// PartyBranch33
 			// 
@@ -1337,11 +1337,11 @@ namespace SYSTEMRS
 			// 
 			this.tabPage3.AutoScroll = true;
 			this.tabPage3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage3.BackgroundImage")));
-			this.tabPage3.Controls.Add(this.Expense3);
-			this.tabPage3.Controls.Add(this.Expense2);
-			this.tabPage3.Controls.Add(this.Expense1);
+			this.tabPage3.Controls.Add(this.AttachmentPage3);
+			this.tabPage3.Controls.Add(this.AttachmentPage2);
+			this.tabPage3.Controls.Add(this.AttachmentPage1);
 			this.tabPage3.Controls.Add(this.lbl);
-			this.tabPage3.Controls.Add(this.ForeignLanguageProficiency2);
+			this.tabPage3.Controls.Add(this.ForeignLanguageType2);
 			this.tabPage3.Controls.Add(this.ForeignLanguageScore2);
 			this.tabPage3.Controls.Add(this.Remarks);
 			this.tabPage3.Controls.Add(this.EvaluationInfo4);
@@ -1363,10 +1363,10 @@ namespace SYSTEMRS
 			this.tabPage3.Controls.Add(this.ExamRecordDetail
 				);
 			this.tabPage3.Controls.Add(this.ComputerExamScore);
-			this.tabPage3.Controls.Add(this.ForeignLanguageProficiency);
+			this.tabPage3.Controls.Add(this.ForeignLanguageType);
 			this.tabPage3.Controls.Add(this.ForeignLanguageScore);
 			this.tabPage3.Controls.Add(this.ExamTime);
-			this.tabPage3.Controls.Add(this.InterviewRemark);
+			this.tabPage3.Controls.Add(this.ExemptionReason);
 			this.tabPage3.Location = new System.Drawing.Point(4, 21);
 			this.tabPage3.Name = "tabPage3";
 			this.tabPage3.Size = new System.Drawing.Size(769, 1175);
@@ -1374,47 +1374,47 @@ namespace SYSTEMRS
 			this.tabPage3.Text = "第三页";
 			this.tabPage3.Visible = false;
 			// 
-			// Expense3
+			// AttachmentPage3
 			// 
-			this.Expense3.AccessibleDescription = "附加页三";
-			this.Expense3.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense3.Location = new System.Drawing.Point(48, 68);
-			this.Expense3.Multiline = true;
-			this.Expense3.Name = "FY3";
-			this.Expense3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense3.Size = new System.Drawing.Size(706, 980);
-			this.Expense3.TabIndex = 93;
-			this.Expense3.Text = "";
-			this.Expense3.Visible = false;
-			this.Expense3.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage3.AccessibleDescription = "附加页三";
+			this.AttachmentPage3.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage3.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage3.Multiline = true;
+			this.AttachmentPage3.Name = "FY3";
+			this.AttachmentPage3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage3.Size = new System.Drawing.Size(706, 980);
+			this.AttachmentPage3.TabIndex = 93;
+			this.AttachmentPage3.Text = "";
+			this.AttachmentPage3.Visible = false;
+			this.AttachmentPage3.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// Expense2
+			// AttachmentPage2
 			// 
-			this.Expense2.AccessibleDescription = "附加页二";
-			this.Expense2.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense2.Location = new System.Drawing.Point(48, 68);
-			this.Expense2.Multiline = true;
-			this.Expense2.Name = "FY2";
-			this.Expense2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense2.Size = new System.Drawing.Size(706, 980);
-			this.Expense2.TabIndex = 92;
-			this.Expense2.Text = "";
-			this.Expense2.Visible = false;
-			this.Expense2.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage2.AccessibleDescription = "附加页二";
+			this.AttachmentPage2.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage2.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage2.Multiline = true;
+			this.AttachmentPage2.Name = "FY2";
+			this.AttachmentPage2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage2.Size = new System.Drawing.Size(706, 980);
+			this.AttachmentPage2.TabIndex = 92;
+			this.AttachmentPage2.Text = "";
+			this.AttachmentPage2.Visible = false;
+			this.AttachmentPage2.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
-			// Expense1
+			// AttachmentPage1
 			// 
-			this.Expense1.AccessibleDescription = "附加页一";
-			this.Expense1.BackColor = System.Drawing.Color.Aquamarine;
-			this.Expense1.Location = new System.Drawing.Point(48, 68);
-			this.Expense1.Multiline = true;
-			this.Expense1.Name = "FY1";
-			this.Expense1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Expense1.Size = new System.Drawing.Size(706, 980);
-			this.Expense1.TabIndex = 91;
-			this.Expense1.Text = "";
-			this.Expense1.Visible = false;
-			this.Expense1.Validated += new System.EventHandler(this.textBoxLenLimit);
+			this.AttachmentPage1.AccessibleDescription = "附加页一";
+			this.AttachmentPage1.BackColor = System.Drawing.Color.Aquamarine;
+			this.AttachmentPage1.Location = new System.Drawing.Point(48, 68);
+			this.AttachmentPage1.Multiline = true;
+			this.AttachmentPage1.Name = "FY1";
+			this.AttachmentPage1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.AttachmentPage1.Size = new System.Drawing.Size(706, 980);
+			this.AttachmentPage1.TabIndex = 91;
+			this.AttachmentPage1.Text = "";
+			this.AttachmentPage1.Visible = false;
+			this.AttachmentPage1.Validated += new System.EventHandler(this.textBoxLenLimit);
 			// 
 			// lbl
 			// 
@@ -1425,16 +1425,16 @@ namespace SYSTEMRS
 			this.lbl.TabIndex = 90;
 			this.lbl.Visible = false;
 			// 
-			// ForeignLanguageProficiency2
+			// ForeignLanguageType2
 			// 
-			this.ForeignLanguageProficiency2.BackColor = System.Drawing.Color.Aquamarine;
-			this.ForeignLanguageProficiency2.Location = new System.Drawing.Point(123, 112);
-			this.ForeignLanguageProficiency2.MaxLength = 10;
-			this.ForeignLanguageProficiency2.Name = "WYKSYZ2";
-			this.ForeignLanguageProficiency2.Size = new System.Drawing.Size(72, 21);
-			this.ForeignLanguageProficiency2.TabIndex = 89;
-			this.ForeignLanguageProficiency2.Text = "";
-			this.ForeignLanguageProficiency2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.ForeignLanguageType2.BackColor = System.Drawing.Color.Aquamarine;
+			this.ForeignLanguageType2.Location = new System.Drawing.Point(123, 112);
+			this.ForeignLanguageType2.MaxLength = 10;
+			this.ForeignLanguageType2.Name = "WYKSYZ2";
+			this.ForeignLanguageType2.Size = new System.Drawing.Size(72, 21);
+			this.ForeignLanguageType2.TabIndex = 89;
+			this.ForeignLanguageType2.Text = "";
+			this.ForeignLanguageType2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// ForeignLanguageScore2
 			// 
@@ -1680,11 +1680,11 @@ namespace SYSTEMRS
 			this.ComputerExamScore.Size = new System.Drawing.Size(96, 20);
 			this.ComputerExamScore.TabIndex = 6;
 			// 
-			// ForeignLanguageProficiency
+			// ForeignLanguageType
 			// 
-			this.ForeignLanguageProficiency.BackColor = System.Drawing.Color.Aquamarine;
-			this.ForeignLanguageProficiency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.ForeignLanguageProficiency.Items.AddRange(new object[] {
+			this.ForeignLanguageType.BackColor = System.Drawing.Color.Aquamarine;
+			this.ForeignLanguageType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.ForeignLanguageType.Items.AddRange(new object[] {
 														"英语",
 														"法语",
 														"德语",
@@ -1693,10 +1693,10 @@ namespace SYSTEMRS
 														"古汉文",
 														"医古文",
 														"其它"});
-			this.ForeignLanguageProficiency.Location = new System.Drawing.Point(123, 78);
-			this.ForeignLanguageProficiency.Name = "WYKSYZ";
-			this.ForeignLanguageProficiency.Size = new System.Drawing.Size(74, 20);
-			this.ForeignLanguageProficiency.TabIndex = 0;
+			this.ForeignLanguageType.Location = new System.Drawing.Point(123, 78);
+			this.ForeignLanguageType.Name = "WYKSYZ";
+			this.ForeignLanguageType.Size = new System.Drawing.Size(74, 20);
+			this.ForeignLanguageType.TabIndex = 0;
 			// 
 			// ForeignLanguageScore
 			// 
@@ -1729,18 +1729,18 @@ namespace SYSTEMRS
 			this.ExamTime.Validated += new System.EventHandler(this.KSSJ_Validated);
 			this.ExamTime.TextChanged += new System.EventHandler(this.CSNY_TextChanged);
 			// 
-			// InterviewRemark
+			// ExemptionReason
 			// 
-			this.InterviewRemark.BackColor = System.Drawing.Color.Aquamarine;
-			this.InterviewRemark.Location = new System.Drawing.Point(587, 72);
-			this.InterviewRemark.MaxLength = 60;
-			this.InterviewRemark.Multiline = true;
-			this.InterviewRemark.Name = "MSYY";
-			this.InterviewRemark.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.InterviewRemark.Size = new System.Drawing.Size(164, 64);
-			this.InterviewRemark.TabIndex = 3;
-			this.InterviewRemark.Text = "";
-			this.InterviewRemark.Validating += new System.ComponentModel.CancelEventHandler(this.WYCJ_Validating);
+			this.ExemptionReason.BackColor = System.Drawing.Color.Aquamarine;
+			this.ExemptionReason.Location = new System.Drawing.Point(587, 72);
+			this.ExemptionReason.MaxLength = 60;
+			this.ExemptionReason.Multiline = true;
+			this.ExemptionReason.Name = "MSYY";
+			this.ExemptionReason.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.ExemptionReason.Size = new System.Drawing.Size(164, 64);
+			this.ExemptionReason.TabIndex = 3;
+			this.ExemptionReason.Text = "";
+			this.ExemptionReason.Validating += new System.ComponentModel.CancelEventHandler(this.WYCJ_Validating);
 			// 
 			// pictureBox7
 			// 

@@ -138,7 +138,7 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
     }
 
     private void WYCJ_Validating(object sender, CancelEventArgs e){
-        PageHelper.checkScoreOrReason(this,(TextBox)sender,ForeignLanguageScore,InterviewRemark);
+        PageHelper.checkScoreOrReason(this,(TextBox)sender,ForeignLanguageScore,ExemptionReason);
     }
 
     //姓名、证明人不含空格
@@ -151,8 +151,8 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
     }
 
     private void SBHRZZG21_CheckedChanged(object sender, System.EventArgs e){
-        PageHelper.sbhrzzgChanged((CheckBox)sender,PartyMemberCheck1,PartyMemberCheck2,PartyMemberCheck3,PartyMemberCheck4,PartyMemberCheck5,PartyMemberCheck6);
-        PartyMemberStatusText=GetSBHRZZG2();
+        PageHelper.sbhrzzgChanged((CheckBox)sender,ApplicationTypeCheck21,ApplicationTypeCheck22,ApplicationTypeCheck23,ApplicationTypeCheck24,ApplicationTypeCheck25,ApplicationTypeCheck26);
+        ApplicationTypeText=GetSBHRZZG2();
     }
 
     //打印时每栏的每行字符数和行数(1个汉字占2个字符),按各栏在表上的大小

@@ -25,7 +25,7 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
 
     //申报类型:选中各项的Tag
     private string GetSBHRZZG2(){
-        return PageHelper.checkedTags(PartyMemberCheck1,PartyMemberCheck2,PartyMemberCheck3,PartyMemberCheck4,PartyMemberCheck5,PartyMemberCheck6);
+        return PageHelper.checkedTags(ApplicationTypeCheck21,ApplicationTypeCheck22,ApplicationTypeCheck23,ApplicationTypeCheck24,ApplicationTypeCheck25,ApplicationTypeCheck26);
     }
 
     private void pictureBox3_Click(object sender, System.EventArgs e) {
@@ -101,16 +101,16 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
             GraduateEducationType11.Focus();
             return;
         }
-        if(this.emptyStr(this.Expense2.Text))
+        if(this.emptyStr(this.AttachmentPage2.Text))
             {
-                this.Expense2.Text=this.Expense3.Text;
-                this.Expense3.Text="";
+                this.AttachmentPage2.Text=this.AttachmentPage3.Text;
+                this.AttachmentPage3.Text="";
                 }
-        if(this.emptyStr(this.Expense1.Text))
+        if(this.emptyStr(this.AttachmentPage1.Text))
             {
-                this.Expense1.Text=this.Expense2.Text;
-                this.Expense2.Text=this.Expense3.Text;
-                this.Expense3.Text="";
+                this.AttachmentPage1.Text=this.AttachmentPage2.Text;
+                this.AttachmentPage2.Text=this.AttachmentPage3.Text;
+                this.AttachmentPage3.Text="";
                 }
         if(endyear.Text.Length==4) {//申报
             if(MessageBox.Show(this,"您确认要申报当前的录入数据吗？","系统信息",MessageBoxButtons.YesNo)==DialogResult.Yes){
@@ -135,12 +135,12 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
                         szSQL+=EscapeSql(Major.Text.Trim())+"','','"+EscapeSql(FullName.Text.Trim())+"','"+EscapeSql(Gender.Text.Trim())
                             +"','"+EscapeSql(BirthDate.Text.Trim())+"','"+EscapeSql(DepartmentName.Text.Trim())+"','"+EscapeSql(FirstWorkDate.Text.Trim())
                             +"','"+EscapeSql(GetInt(WorkStartYears.Text.Trim()))+"','"+EscapeSql(CurrentPosition.Text.Trim())+"','"+EscapeSql(HireDate.Text.Trim())
-                            +"','"+EscapeSql(HealthCondition.Text.Trim())+"','"+EscapeSql(CurrentTechnicalPostName.Text.Trim())+"','"+EscapeSql(PartyJoinDate.Text.Trim())+"','"+EscapeSql(ApprovalDate.Text.Trim())
-                            +"','"+EscapeSql(PartyMemberStatus.Text.Trim())+"','"+EscapeSql(GetSBHRZZG2())+"','"+EscapeSql(GraduateSchool1.Text.Trim())+"','"+EscapeSql(BYZY1.Text.Trim())
+                            +"','"+EscapeSql(HealthCondition.Text.Trim())+"','"+EscapeSql(CurrentTechnicalPostName.Text.Trim())+"','"+EscapeSql(ConfirmDate.Text.Trim())+"','"+EscapeSql(ApprovalDate.Text.Trim())
+                            +"','"+EscapeSql(AppliedQualification.Text.Trim())+"','"+EscapeSql(GetSBHRZZG2())+"','"+EscapeSql(GraduateSchool1.Text.Trim())+"','"+EscapeSql(BYZY1.Text.Trim())
                             +"','"+EscapeSql(GraduateTime1.Text.Trim())+"','"+EscapeSql(GraduateNature1.Text.Trim())+"','"+EscapeSql(GraduateDiploma1.Text.Trim())+"','"+EscapeSql(GraduateDegree1.Text.Trim())
                             +"','"+EscapeSql(GraduateEducationType11.Text.Trim())+"','"+EscapeSql(GraduateEducationType12.Text.Trim())+"','"+EscapeSql(GraduateSchool2.Text.Trim())+"','"+EscapeSql(BYZY2.Text.Trim())
                             +"','"+EscapeSql(GraduateTime2.Text.Trim())+"','"+EscapeSql(GraduateNature2.Text.Trim())+"','"+EscapeSql(GraduateDiploma2.Text.Trim())+"','"+EscapeSql(GraduateDegree2.Text.Trim())
-                            +"','"+EscapeSql(GraduateEducationType21.Text.Trim())+"','"+EscapeSql(GraduateEducationType22.Text.Trim())+"','"+EscapeSql(ContinuingEducation.Text.Trim())+"','"+EscapeSql(InspectionStatus.Text.Trim())
+                            +"','"+EscapeSql(GraduateEducationType21.Text.Trim())+"','"+EscapeSql(GraduateEducationType22.Text.Trim())+"','"+EscapeSql(ContinuingEducation.Text.Trim())+"','"+EscapeSql(RewardsAndPunishments.Text.Trim())
                             +"','"+EscapeSql(WorkRecordRow1Col1.Text.Trim())+"','"+EscapeSql(WorkRecordRow1Col2.Text.Trim())+"','"+EscapeSql(WorkRecordRow1Col3.Text.Trim())+"','"+EscapeSql(WorkRecordRow1Col4.Text.Trim())
                             +"','"+EscapeSql(WorkRecordRow2Col1.Text.Trim())+"','"+EscapeSql(WorkRecordRow2Col2.Text.Trim())+"','"+EscapeSql(WorkRecordRow2Col3.Text.Trim())+"','"+EscapeSql(WorkRecordRow2Col4.Text.Trim())
                             +"','"+EscapeSql(WorkRecordRow3Col1.Text.Trim())+"','"+EscapeSql(WorkRecordRow3Col2.Text.Trim())+"','"+EscapeSql(WorkRecordRow3Col3.Text.Trim())+"','"+EscapeSql(WorkRecordRow3Col4.Text.Trim())
@@ -154,9 +154,9 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
                             +"','"+EscapeSql(PartyBranch21.Text.Trim())+"','"+EscapeSql(PartyBranch22.Text.Trim())+"','"+EscapeSql(PartyBranch23.Text.Trim())
                             +"','"+EscapeSql(PartyBranch31.Text.Trim())+"','"+EscapeSql(PartyBranch32.Text.Trim())+"','"+EscapeSql(PartyBranch33.Text.Trim())
                             +"'";
-                        szSQL+=",'"+EscapeSql(OtherSkillCertificate1.Text.Trim())+"','"+EscapeSql(OtherSkillCertificate2.Text.Trim())+"','"+EscapeSql(OtherSkillCertificate3.Text.Trim())
-                            +"','"+EscapeSql(ForeignLanguageProficiency.Text.Trim())+"','"+EscapeSql(GetInt(ForeignLanguageScore.Text.Trim()))+"','"+EscapeSql(ExamTime.Text.Trim())
-                            +"','"+EscapeSql(InterviewRemark.Text.Trim())+"'";
+                        szSQL+=",'"+EscapeSql(OtherAchievement1.Text.Trim())+"','"+EscapeSql(OtherAchievement2.Text.Trim())+"','"+EscapeSql(OtherAchievement3.Text.Trim())
+                            +"','"+EscapeSql(ForeignLanguageType.Text.Trim())+"','"+EscapeSql(GetInt(ForeignLanguageScore.Text.Trim()))+"','"+EscapeSql(ExamTime.Text.Trim())
+                            +"','"+EscapeSql(ExemptionReason.Text.Trim())+"'";
                         szSQL+=",'"+EscapeSql(ExamRecordDetail.Text.Trim())+"','"+EscapeSql(ComputerLevelExam.Text.Trim())+"','"+EscapeSql(ComputerExamScore.Text.Trim())
                             +"','"+EscapeSql(DepartmentReviewOpinion.Text.Trim())+"'";
                         szSQL+=",'"+EscapeSql(AnnualAssessment11.Text.Trim())+"','"+EscapeSql(AnnualAssessment12.Text.Trim())+"','"+EscapeSql(AnnualAssessment13.Text.Trim())
@@ -164,9 +164,9 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
                             +"','"+EscapeSql(AnnualAssessment22.Text.Trim())+"','"+EscapeSql(AnnualAssessment23.Text.Trim())+"','"+EscapeSql(AnnualAssessment24.Text.Trim())
                             +"','"+EscapeSql(AnnualAssessment25.Text.Trim())
                             +"','"+EscapeSql(GetInt(EvaluationInfo1.Text.Trim()))+"','"+EscapeSql(GetInt(EvaluationInfo2.Text.Trim()))
-                            +"','"+EscapeSql(GetInt(EvaluationInfo3.Text.Trim()))+"','"+EscapeSql(GetInt(EvaluationInfo4.Text.Trim()))+"','"+EscapeSql(Remarks.Text.Trim())+"','1','0','0','','','0','0','','0','0','','0','0','','','','','','','','"+EscapeSql(CurrentTechnicalPost2.Text.Trim())+"','"+EscapeSql(PartyJoinDate2.Text.Trim())+"','"+EscapeSql(ApprovalDate2.Text.Trim())+"'"
-                            +",'"+EscapeSql(ForeignLanguageProficiency2.Text.Trim())+"','"+EscapeSql(ForeignLanguageScore2.Text.Trim())
-                            +"','"+EscapeSql(Expense1.Text.Trim())+"','"+EscapeSql(Expense2.Text.Trim())+"','"+EscapeSql(Expense3.Text.Trim())+"')";
+                            +"','"+EscapeSql(GetInt(EvaluationInfo3.Text.Trim()))+"','"+EscapeSql(GetInt(EvaluationInfo4.Text.Trim()))+"','"+EscapeSql(Remarks.Text.Trim())+"','1','0','0','','','0','0','','0','0','','0','0','','','','','','','','"+EscapeSql(CurrentTechnicalPost2.Text.Trim())+"','"+EscapeSql(ConfirmDate2.Text.Trim())+"','"+EscapeSql(ApprovalDate2.Text.Trim())+"'"
+                            +",'"+EscapeSql(ForeignLanguageType2.Text.Trim())+"','"+EscapeSql(ForeignLanguageScore2.Text.Trim())
+                            +"','"+EscapeSql(AttachmentPage1.Text.Trim())+"','"+EscapeSql(AttachmentPage2.Text.Trim())+"','"+EscapeSql(AttachmentPage3.Text.Trim())+"')";
 
                         OleDbCommand cmd2=new OleDbCommand(szSQL,myconn);
                         cmd2.ExecuteNonQuery();
@@ -210,12 +210,12 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
                     szSQL+=EscapeSql(Major.Text.Trim())+"','','"+EscapeSql(FullName.Text.Trim())+"','"+EscapeSql(Gender.Text.Trim())
                         +"','"+EscapeSql(BirthDate.Text.Trim())+"','"+EscapeSql(DepartmentName.Text.Trim())+"','"+EscapeSql(FirstWorkDate.Text.Trim())
                         +"','"+EscapeSql(GetInt(WorkStartYears.Text.Trim()))+"','"+EscapeSql(CurrentPosition.Text.Trim())+"','"+EscapeSql(HireDate.Text.Trim())
-                        +"','"+EscapeSql(HealthCondition.Text.Trim())+"','"+EscapeSql(CurrentTechnicalPostName.Text.Trim())+"','"+EscapeSql(PartyJoinDate.Text.Trim())+"','"+EscapeSql(ApprovalDate.Text.Trim())
-                        +"','"+EscapeSql(PartyMemberStatus.Text.Trim())+"','"+EscapeSql(GetSBHRZZG2())+"','"+EscapeSql(GraduateSchool1.Text.Trim())+"','"+EscapeSql(BYZY1.Text.Trim())
+                        +"','"+EscapeSql(HealthCondition.Text.Trim())+"','"+EscapeSql(CurrentTechnicalPostName.Text.Trim())+"','"+EscapeSql(ConfirmDate.Text.Trim())+"','"+EscapeSql(ApprovalDate.Text.Trim())
+                        +"','"+EscapeSql(AppliedQualification.Text.Trim())+"','"+EscapeSql(GetSBHRZZG2())+"','"+EscapeSql(GraduateSchool1.Text.Trim())+"','"+EscapeSql(BYZY1.Text.Trim())
                         +"','"+EscapeSql(GraduateTime1.Text.Trim())+"','"+EscapeSql(GraduateNature1.Text.Trim())+"','"+EscapeSql(GraduateDiploma1.Text.Trim())+"','"+EscapeSql(GraduateDegree1.Text.Trim())
                         +"','"+EscapeSql(GraduateEducationType11.Text.Trim())+"','"+EscapeSql(GraduateEducationType12.Text.Trim())+"','"+EscapeSql(GraduateSchool2.Text.Trim())+"','"+EscapeSql(BYZY2.Text.Trim())
                         +"','"+EscapeSql(GraduateTime2.Text.Trim())+"','"+EscapeSql(GraduateNature2.Text.Trim())+"','"+EscapeSql(GraduateDiploma2.Text.Trim())+"','"+EscapeSql(GraduateDegree2.Text.Trim())
-                        +"','"+EscapeSql(GraduateEducationType21.Text.Trim())+"','"+EscapeSql(GraduateEducationType22.Text.Trim())+"','"+EscapeSql(ContinuingEducation.Text.Trim())+"','"+EscapeSql(InspectionStatus.Text.Trim())
+                        +"','"+EscapeSql(GraduateEducationType21.Text.Trim())+"','"+EscapeSql(GraduateEducationType22.Text.Trim())+"','"+EscapeSql(ContinuingEducation.Text.Trim())+"','"+EscapeSql(RewardsAndPunishments.Text.Trim())
                         +"','"+EscapeSql(WorkRecordRow1Col1.Text.Trim())+"','"+EscapeSql(WorkRecordRow1Col2.Text.Trim())+"','"+EscapeSql(WorkRecordRow1Col3.Text.Trim())+"','"+EscapeSql(WorkRecordRow1Col4.Text.Trim())
                         +"','"+EscapeSql(WorkRecordRow2Col1.Text.Trim())+"','"+EscapeSql(WorkRecordRow2Col2.Text.Trim())+"','"+EscapeSql(WorkRecordRow2Col3.Text.Trim())+"','"+EscapeSql(WorkRecordRow2Col4.Text.Trim())
                         +"','"+EscapeSql(WorkRecordRow3Col1.Text.Trim())+"','"+EscapeSql(WorkRecordRow3Col2.Text.Trim())+"','"+EscapeSql(WorkRecordRow3Col3.Text.Trim())+"','"+EscapeSql(WorkRecordRow3Col4.Text.Trim())
@@ -229,9 +229,9 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
                         +"','"+EscapeSql(PartyBranch21.Text.Trim())+"','"+EscapeSql(PartyBranch22.Text.Trim())+"','"+EscapeSql(PartyBranch23.Text.Trim())
                         +"','"+EscapeSql(PartyBranch31.Text.Trim())+"','"+EscapeSql(PartyBranch32.Text.Trim())+"','"+EscapeSql(PartyBranch33.Text.Trim())
                         +"'";
-                    szSQL+=",'"+EscapeSql(OtherSkillCertificate1.Text.Trim())+"','"+EscapeSql(OtherSkillCertificate2.Text.Trim())+"','"+EscapeSql(OtherSkillCertificate3.Text.Trim())
-                        +"','"+EscapeSql(ForeignLanguageProficiency.Text.Trim())+"','"+EscapeSql(GetInt(ForeignLanguageScore.Text.Trim()))+"','"+EscapeSql(ExamTime.Text.Trim())
-                        +"','"+EscapeSql(InterviewRemark.Text.Trim())+"'";
+                    szSQL+=",'"+EscapeSql(OtherAchievement1.Text.Trim())+"','"+EscapeSql(OtherAchievement2.Text.Trim())+"','"+EscapeSql(OtherAchievement3.Text.Trim())
+                        +"','"+EscapeSql(ForeignLanguageType.Text.Trim())+"','"+EscapeSql(GetInt(ForeignLanguageScore.Text.Trim()))+"','"+EscapeSql(ExamTime.Text.Trim())
+                        +"','"+EscapeSql(ExemptionReason.Text.Trim())+"'";
                     szSQL+=",'"+EscapeSql(ExamRecordDetail.Text.Trim())+"','"+EscapeSql(ComputerLevelExam.Text.Trim())+"','"+EscapeSql(ComputerExamScore.Text.Trim())
                         +"','"+EscapeSql(DepartmentReviewOpinion.Text.Trim())+"'";
                     szSQL+=",'"+EscapeSql(AnnualAssessment11.Text.Trim())+"','"+EscapeSql(AnnualAssessment12.Text.Trim())+"','"+EscapeSql(AnnualAssessment13.Text.Trim())
@@ -239,9 +239,9 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
                         +"','"+EscapeSql(AnnualAssessment22.Text.Trim())+"','"+EscapeSql(AnnualAssessment23.Text.Trim())+"','"+EscapeSql(AnnualAssessment24.Text.Trim())
                         +"','"+EscapeSql(AnnualAssessment25.Text.Trim())
                         +"','"+EscapeSql(GetInt(EvaluationInfo1.Text.Trim()))+"','"+EscapeSql(GetInt(EvaluationInfo2.Text.Trim()))
-                        +"','"+EscapeSql(GetInt(EvaluationInfo3.Text.Trim()))+"','"+EscapeSql(GetInt(EvaluationInfo4.Text.Trim()))+"','"+EscapeSql(Remarks.Text.Trim())+"','1','0','0','','','0','0','','0','0','','0','0','','','','','','','','"+EscapeSql(CurrentTechnicalPost2.Text.Trim())+"','"+EscapeSql(PartyJoinDate2.Text.Trim())+"','"+EscapeSql(ApprovalDate2.Text.Trim())+"'"
-                        +",'"+EscapeSql(ForeignLanguageProficiency2.Text.Trim())+"','"+EscapeSql(ForeignLanguageScore2.Text.Trim())
-                        +"','"+EscapeSql(Expense1.Text.Trim())+"','"+EscapeSql(Expense2.Text.Trim())+"','"+EscapeSql(Expense3.Text.Trim())+"')";
+                        +"','"+EscapeSql(GetInt(EvaluationInfo3.Text.Trim()))+"','"+EscapeSql(GetInt(EvaluationInfo4.Text.Trim()))+"','"+EscapeSql(Remarks.Text.Trim())+"','1','0','0','','','0','0','','0','0','','0','0','','','','','','','','"+EscapeSql(CurrentTechnicalPost2.Text.Trim())+"','"+EscapeSql(ConfirmDate2.Text.Trim())+"','"+EscapeSql(ApprovalDate2.Text.Trim())+"'"
+                        +",'"+EscapeSql(ForeignLanguageType2.Text.Trim())+"','"+EscapeSql(ForeignLanguageScore2.Text.Trim())
+                        +"','"+EscapeSql(AttachmentPage1.Text.Trim())+"','"+EscapeSql(AttachmentPage2.Text.Trim())+"','"+EscapeSql(AttachmentPage3.Text.Trim())+"')";
 
                     OleDbCommand cmd2=new OleDbCommand(szSQL,myconn);
                     cmd2.Transaction=trans;

@@ -23,7 +23,7 @@ public partial class ResumeForm3 : Form
 		private Panel panel1;
 		private TabControl tabControl1;
 		private TabPage tabPage1;
-		private TextBox PartyJoinDate2;
+		private TextBox ConfirmDate2;
 		private TextBox ApprovalDate2;
 		private ComboBox CurrentTechnicalPost2;
 		private Label endyear;
@@ -56,7 +56,7 @@ public partial class ResumeForm3 : Form
 		private TextBox WorkRecordRow3Col1;
 		private TextBox WorkRecordRow2Col1;
 		private TextBox WorkRecordRow1Col1;
-		private TextBox InspectionStatus;
+		private TextBox RewardsAndPunishments;
 		private TextBox ContinuingEducation;
 		private ComboBox GraduateEducationType12;
 		private ComboBox GraduateEducationType21;
@@ -74,19 +74,19 @@ public partial class ResumeForm3 : Form
 		private TextBox BYZY1;
 		private TextBox GraduateSchool2;
 		private TextBox GraduateSchool1;
-		private CheckBox PartyMemberCheck6;
-		private CheckBox PartyMemberCheck5;
-		private CheckBox PartyMemberCheck4;
-		private CheckBox PartyMemberCheck3;
-		private CheckBox PartyMemberCheck2;
-		private CheckBox PartyMemberCheck1;
-		private ComboBox PartyMemberStatus;
+		private CheckBox ApplicationTypeCheck26;
+		private CheckBox ApplicationTypeCheck25;
+		private CheckBox ApplicationTypeCheck24;
+		private CheckBox ApplicationTypeCheck23;
+		private CheckBox ApplicationTypeCheck22;
+		private CheckBox ApplicationTypeCheck21;
+		private ComboBox AppliedQualification;
 		private ComboBox CurrentTechnicalPostName;
 		private TextBox HealthCondition;
 		private TextBox WorkStartYears;
 		private TextBox ApprovalDate;
 		private TextBox HireDate;
-		private TextBox PartyJoinDate;
+		private TextBox ConfirmDate;
 		private TextBox CurrentPosition;
 		private TextBox FirstWorkDate;
 		private TextBox DepartmentName;
@@ -97,9 +97,9 @@ public partial class ResumeForm3 : Form
 		private TextBox FullName;
 		private TextBox Major;
 		private TabPage tabPage2;
-		private TextBox OtherSkillCertificate3;
-		private TextBox OtherSkillCertificate2;
-		private TextBox OtherSkillCertificate1;
+		private TextBox OtherAchievement3;
+		private TextBox OtherAchievement2;
+		private TextBox OtherAchievement1;
 		private TextBox PartyBranch33;
 		private TextBox PartyBranch23;
 		private TextBox PartyBranch13;
@@ -110,11 +110,11 @@ public partial class ResumeForm3 : Form
 		private TextBox PartyBranch21;
 		private TextBox PartyBranch11;
 		private TabPage tabPage3;
-		private TextBox Expense3;
-		private TextBox Expense2;
-		private TextBox Expense1;
+		private TextBox AttachmentPage3;
+		private TextBox AttachmentPage2;
+		private TextBox AttachmentPage1;
 		private Label lbl;
-		private TextBox ForeignLanguageProficiency2;
+		private TextBox ForeignLanguageType2;
 		private ComboBox ForeignLanguageScore2;
 		private TextBox Remarks;
 		private TextBox EvaluationInfo4;
@@ -135,10 +135,10 @@ public partial class ResumeForm3 : Form
 		private TextBox ComputerLevelExam;
 		private TextBox ExamRecordDetail;
 		private ComboBox ComputerExamScore;
-		private ComboBox ForeignLanguageProficiency;
+		private ComboBox ForeignLanguageType;
 		private TextBox ForeignLanguageScore;
 		private TextBox ExamTime;
-		private TextBox InterviewRemark;
+		private TextBox ExemptionReason;
 		private PictureBox pictureBox3;
 		private PictureBox pictureBox7;
 		private PictureBox pictureBox10;
@@ -152,7 +152,7 @@ public partial class ResumeForm3 : Form
 		private IContainer components;
 		 DBCommon DbCommonHelper = new DBCommon();
 		 PageCommon PageHelper = new PageCommon();//初始化操作页面方法
-		public string PartyMemberStatusText = "";
+		public string ApplicationTypeText = "";
 		public ResumeForm3(string pwid,string endyear)
 		{
 			InitializeComponent();
