@@ -13,132 +13,131 @@ namespace SYSTEMRS
 		{
 			string str;
 				System.Windows.Forms.TextBox txt=(System.Windows.Forms.TextBox)sender;
-				string txtName=txt.Name;//获取控件的名称
-				switch(txtName)
+				switch(txt.Name)
 				{
 					case "LXJX":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,87,8);
+						str=this.PageCommon.overFlow(txt,87,8);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SYGZQK":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,86,20);
+						str=this.PageCommon.overFlow(txt,86,20);
 
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ11":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,20,9);
+						str=this.PageCommon.overFlow(txt,20,9);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ12":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,47,9);
+						str=this.PageCommon.overFlow(txt,47,9);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ13":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,26,9);
+						str=this.PageCommon.overFlow(txt,26,9);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ21":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,20,10);
+						str=this.PageCommon.overFlow(txt,20,10);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ22":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,47,10);
+						str=this.PageCommon.overFlow(txt,47,10);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ23":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,26,10);
+						str=this.PageCommon.overFlow(txt,26,10);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ31":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,20,8);
+						str=this.PageCommon.overFlow(txt,20,8);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ32":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,47,8);
+						str=this.PageCommon.overFlow(txt,47,8);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SSDBZ33":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,26,8);
+						str=this.PageCommon.overFlow(txt,26,8);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "QTZYCG1":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,19,55);
+						str=this.PageCommon.overFlow(txt,19,55);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "QTZYCG2":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,48,55);
+						str=this.PageCommon.overFlow(txt,48,55);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "QTZYCG3":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,25,55);
+						str=this.PageCommon.overFlow(txt,25,55);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "HJQK1":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						str=this.PageCommon.overFlow(txt,67,3);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "HJQK2":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,68,3);
+						str=this.PageCommon.overFlow(txt,68,3);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "HJQK3":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						str=this.PageCommon.overFlow(txt,67,3);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "HJQK4":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						str=this.PageCommon.overFlow(txt,67,3);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "HJQK5":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,67,3);
+						str=this.PageCommon.overFlow(txt,67,3);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "SXZZ":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,75,17);
+						str=this.PageCommon.overFlow(txt,75,17);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "JXKY":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,75,18);
+						str=this.PageCommon.overFlow(txt,75,18);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "BZ":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,86,2);
+						str=this.PageCommon.overFlow(txt,86,2);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "FY1":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,97,54);
+						str=this.PageCommon.overFlow(txt,97,54);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "FY2":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,97,54);
+						str=this.PageCommon.overFlow(txt,97,54);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
 					case "FY3":
-						str=this.PageCommon.overFlow((System.Windows.Forms.TextBox)sender,97,54);
+						str=this.PageCommon.overFlow(txt,97,54);
 						if(str!="")
 							System.Windows.Forms.MessageBox.Show(this,txt.AccessibleDescription+"--文字太长,以下内容打印时将被截断:"+str,"系统提示",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 						break;
