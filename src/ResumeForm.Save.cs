@@ -101,17 +101,17 @@ namespace SYSTEMRS
 				}
 				if (endyear.Text.Length == 4)
 				{
-					if (MessageBox.Show(this, "您确认要申报当前的录入数据吗？", "系统信息", MessageBoxButtons.YesNo).ToString() == "Yes")
+					if (MessageBox.Show(this, "您确认要申报当前的录入数据吗？", "系统信息", MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{	
 						if (folderBrowserDialog1.ShowDialog()==DialogResult.OK)
 						{
-							int falg=0;
+							int failed=0;
 							OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+Application.StartupPath+"\\Data\\base1.mdb;");
 							try
 							{
 								conn.Open();
-								OleDbCommand ocdountrstb = new OleDbCommand("select count(*) from rstb", conn);
-								int rsnum=Convert.ToInt32(ocdountrstb.ExecuteScalar());
+								OleDbCommand occountrstb = new OleDbCommand("select count(*) from rstb", conn);
+								int rsnum=Convert.ToInt32(occountrstb.ExecuteScalar());
 								if(rsnum>0)
 								{
 									OleDbCommand ocdelrstb = new OleDbCommand("delete from rstb",conn);
@@ -141,13 +141,13 @@ namespace SYSTEMRS
 							}
 							catch
 							{
-								falg=1;
+								failed=1;
 								MessageBox.Show(this, "数据提交失败，请核对您的数据！", "系统提示");
 							}
 							finally
 							{
 								conn.Close();
-								if(falg!=1)
+								if(failed!=1)
 								{
 									string path;
 									path = folderBrowserDialog1.SelectedPath + "\\" + FullName.Text.Trim() + "-" + GetRandom() + ".mdb";
@@ -160,9 +160,9 @@ namespace SYSTEMRS
 				}
 				else
 				{
-					if (MessageBox.Show(this, "您确认要修改当前的录入数据吗？", "系统信息", MessageBoxButtons.YesNo).ToString() == "Yes")
+					if (MessageBox.Show(this, "您确认要修改当前的录入数据吗？", "系统信息", MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
-						int falg=0;
+						int failed=0;
 						OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+endyear.Text+";");
 						OleDbTransaction trans = null;
 						try
@@ -198,14 +198,14 @@ namespace SYSTEMRS
 						}
 						catch
 						{
-							falg=1;
+							failed=1;
 							if (trans != null) trans.Rollback();
 							MessageBox.Show(this, "数据更新失败，请核对您的数据！", "系统提示");
 						}
 						finally
 						{
 							conn.Close();
-							if(falg!=1) MessageBox.Show(this, "恭喜您！数据已修改成功！", "系统提示");
+							if(failed!=1) MessageBox.Show(this, "恭喜您！数据已修改成功！", "系统提示");
 						}
 					}
 				}

@@ -176,7 +176,7 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
                     catch(Exception excp)
                     {
                         pd=1;
-                        MessageBox.Show(this,""+excp.Message);
+                        MessageBox.Show(this,excp.Message);
                         }
                     finally{
                         myconn.Close();
