@@ -150,7 +150,7 @@ namespace SYSTEMRS
 		/// <returns>验证成功返回true不成功返回为false</returns>
 		private bool validData()
 		{
-			bool temp=false;
+			bool valid=false;
 			if(this.Major.Text.Length<=0)
 			{
 				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》专业不能为空！","系统提示");
@@ -225,15 +225,15 @@ namespace SYSTEMRS
 			}
 			else 
 			{
-				temp=true;
+				valid=true;
 
-				//将学历从前到后移一个
+				//附页二为空时附页三前移
 				if(this.emptyStr(this.AttachmentPage2.Text))
 				{
 					this.AttachmentPage2.Text=this.AttachmentPage3.Text;
 					this.AttachmentPage3.Text="";
 				}
-				//如果学历为1空则将二到一
+				//附页一为空时附页二、三前移
 				if(this.emptyStr(this.AttachmentPage1.Text))
 				{
 					this.AttachmentPage1.Text=this.AttachmentPage2.Text;
@@ -242,7 +242,7 @@ namespace SYSTEMRS
 				}
 			}
 
-			return temp;
+			return valid;
 		}
 		
 		private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -47,7 +47,7 @@ namespace SYSTEMRS
 		/// <returns>验证成功返回true不成功返回为false</returns>
 		private bool validData()
 		{
-			bool temp=false;
+			bool valid=false;
 			if(this.ZY.Text.Length<=0)
 			{
 				System.Windows.Forms.MessageBox.Show(this,"注意：位置-》第一页-》专业不能为空！","系统提示");
@@ -122,15 +122,15 @@ namespace SYSTEMRS
 			}
 			else 
 			{
-				temp=true;
+				valid=true;
 
-				//将学历从前到后移一个
+				//附页二为空时附页三前移
 				if(this.emptyStr(this.FY2.Text))
 				{
 					this.FY2.Text=this.FY3.Text;
 					this.FY3.Text="";
 				}
-				//如果学历为1空则将二到一
+				//附页一为空时附页二、三前移
 				if(this.emptyStr(this.FY1.Text))
 				{
 					this.FY1.Text=this.FY2.Text;
@@ -139,7 +139,7 @@ namespace SYSTEMRS
 				}
 			}
 
-			return temp;
+			return valid;
 		}
 		
 		private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
