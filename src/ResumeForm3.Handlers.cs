@@ -128,7 +128,7 @@ public partial class ResumeForm3 : System.Windows.Forms.Form{
         PageHelper.checkNum(this,(TextBox)sender);
     }
 
-    //外语成绩:带1位小数的数字,与面试备注只能填一项
+    //外语成绩:带1位小数的数字,与免试原因只能填一项
     private void WYCJ_TextChanged(object sender, System.EventArgs e){
         PageHelper.removeChars((TextBox)sender,"[^0-9.]");
     }
