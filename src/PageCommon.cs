@@ -314,12 +314,15 @@ namespace SYSTEMRS
 		/// <summary>
 		/// 把申报文件rstb中的一行填到页面:文本框、下拉框取与其Name(小写)同名的列;
 		/// 复选框取Name去掉末位的列(如SBHRZZG21取sbhrzzg2),列中含其Tag时选中。
-		/// 填两遍:随其它下拉框变化的列表(如BYJYLB12)在第一遍后才有内容
+		/// 填两遍:随其它下拉框变化的列表(如BYJYLB12)在第一遍后才有内容。
+		/// 外语成绩与免试原因只能填一项:免试原因旁存的0是空着的外语成绩(数字栏空时存0)
 		/// </summary>
 		public void fillForm(Control parent,DataRow row)
 		{
 			fill(parent,row);
 			fill(parent,row);
+			if(row["msyy"].ToString().Trim()!=""&&row["wycj"].ToString()=="0")
+				parent.Controls.Find("WYCJ",true)[0].Text="";
 		}
 
 		private void fill(Control parent,DataRow row)

@@ -22,7 +22,7 @@ namespace SYSTEMRS.Tests
 		{
 			Form f = Open("2026");
 			f.Fill(Required);
-			f.Fill("SBHRZZG1", "副研究员", "GZJL11", "1995.07-2000.12", "GZJL14", "赵 六");
+			f.Fill("SBHRZZG1", "副研究员", "GZJL11", "1995.07-2000.12", "GZJL14", "赵 六", "MSYY", "年满五十周岁");
 			string file = Ui.Declare(f, "恭喜您！数据已成功申报！");
 			Ui.Close(f);
 
@@ -39,6 +39,9 @@ namespace SYSTEMRS.Tests
 
 			f = Open(file);
 			Assert.Equal("教育管理", f.Get<ComboBox>("XK_name").Text);
+			Assert.Equal("", f.Box("WYCJ").Text); // the 0 stored for no score beside 免试原因
+			f.Raise("MSYY", "Validating", new System.ComponentModel.CancelEventArgs());
+			Assert.Empty(Ui.Messages);
 			Assert.Equal("全日制", f.Get<ComboBox>("BYJYLB12").Text);
 			f.Box("CSGZNX").Text = "26";
 			Ui.Answer(null, "Yes", "OK");

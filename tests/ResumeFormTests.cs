@@ -21,7 +21,7 @@ namespace SYSTEMRS.Tests
 			Form f = Open("2026");
 			Assert.Equal(new object[] { "教授", "副教授" }, f.Get<ComboBox>("SBHRZZG1").Items.Cast<object>());
 			f.Fill(Required);
-			f.Fill("SBHRZZG1", "副教授");
+			f.Fill("SBHRZZG1", "副教授", "MSYY", "年满五十周岁");
 			f.Get<CheckBox>("SBHRZZG23").Checked = true;
 			string file = Ui.Declare(f, "恭喜您！数据已成功申报！");
 			Ui.Close(f);
@@ -34,6 +34,9 @@ namespace SYSTEMRS.Tests
 			Assert.Equal("0", row["gzl1"]);
 
 			f = Open(file);
+			Assert.Equal("", f.Box("WYCJ").Text); // the 0 stored for no score beside 免试原因
+			f.Raise("MSYY", "Validating", new System.ComponentModel.CancelEventArgs());
+			Assert.Empty(Ui.Messages);
 			Assert.Equal("副教授", f.Get<ComboBox>("SBHRZZG1").Text);
 			Assert.Equal(new[] { false, false, true, false, false, false },
 				Enumerable.Range(21, 6).Select(i => f.Get<CheckBox>("SBHRZZG" + i).Checked));
